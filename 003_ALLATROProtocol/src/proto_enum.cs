@@ -208,5 +208,115 @@ namespace ALLATRO.Protocol {
     TERM_VIP = 41
   }
 
+  [global::ProtoBuf.ProtoContract(Name=@"GroupType")]
+  public enum GroupType
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"Private", Value=0)]
+    Private = 0,
+    [global::ProtoBuf.ProtoEnum(Name=@"World", Value=1)]
+    World = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"Group", Value=2)]
+    Group = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"Protect", Value=3)]
+    Protect = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"Dnfplay", Value=4)]
+    Dnfplay = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"Phb", Value=5)]
+    Phb = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"Dzbl", Value=6)]
+    Dzbl = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"Chat", Value=7)]
+    Chat = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"Lottery", Value=8)]
+    Lottery = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"UnionFight", Value=9)]
+    UnionFight = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"Mail", Value=10)]
+    Mail = 10,
+    [global::ProtoBuf.ProtoEnum(Name=@"Bounty", Value=11)]
+    Bounty = 11,
+    [global::ProtoBuf.ProtoEnum(Name=@"Ore", Value=12)]
+    Ore = 12,
+    [global::ProtoBuf.ProtoEnum(Name=@"LevelReward", Value=13)]
+    LevelReward = 13,
+    [global::ProtoBuf.ProtoEnum(Name=@"Rank", Value=14)]
+    Rank = 14,
+    [global::ProtoBuf.ProtoEnum(Name=@"Horse", Value=15)]
+    Horse = 15,
+    [global::ProtoBuf.ProtoEnum(Name=@"Examination", Value=16)]
+    Examination = 16,
+    [global::ProtoBuf.ProtoEnum(Name=@"WTF", Value=17)]
+    WTF = 17,
+    [global::ProtoBuf.ProtoEnum(Name=@"Bargain", Value=18)]
+    Bargain = 18,
+    [global::ProtoBuf.ProtoEnum(Name=@"Wan", Value=100)]
+    Wan = 100
+  }
+
+  [global::ProtoBuf.ProtoContract(Name=@"HANDLERAPP")]
+  public enum HANDLERAPP
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"CUSTOM", Value=1)]
+    CUSTOM = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"MOBA", Value=2)]
+    MOBA = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"BITCOIN", Value=3)]
+    BITCOIN = 3
+  }
+
+  [global::ProtoBuf.ProtoContract(Name=@"MEMBERTYPE")]
+  public enum MEMBERTYPE
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"NONE", Value=1)]
+    NONE = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"SALES", Value=2)]
+    SALES = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"SALES_MANAGER", Value=3)]
+    SALES_MANAGER = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"SALES_VICE_LEADER", Value=4)]
+    SALES_VICE_LEADER = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"SALES_LEADER", Value=5)]
+    SALES_LEADER = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"SALES_MANAGE", Value=6)]
+    SALES_MANAGE = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"SALES_ADMINISTRATOR", Value=7)]
+    SALES_ADMINISTRATOR = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"SALES_MANAGE_CORPORATION", Value=8)]
+    SALES_MANAGE_CORPORATION = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"SALES_SUPREME_GODDESS", Value=9)]
+    SALES_SUPREME_GODDESS = 9
+  }
+
+  [global::ProtoBuf.ProtoContract(Name=@"MapType")]
+  public enum MapType
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"INVALID", Value=0)]
+    INVALID = 0,
+    [global::ProtoBuf.ProtoEnum(Name=@"City", Value=1)]
+    City = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"Field", Value=2)]
+    Field = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"PVECenter", Value=3)]
+    PVECenter = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"PVPCenter", Value=4)]
+    PVPCenter = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"ArenaCenter", Value=5)]
+    ArenaCenter = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"GroupCenter", Value=6)]
+    GroupCenter = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"PVE", Value=7)]
+    PVE = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"PVP", Value=8)]
+    PVP = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"Arena", Value=9)]
+    Arena = 9,
+    [global::ProtoBuf.ProtoEnum(Name=@"Group", Value=10)]
+    Group = 10,
+    [global::ProtoBuf.ProtoEnum(Name=@"GroupLobby", Value=11)]
+    GroupLobby = 11,
+    [global::ProtoBuf.ProtoEnum(Name=@"GroupCenterLobby", Value=100)]
+    GroupCenterLobby = 100
+  }
+
 }
 #endregion
