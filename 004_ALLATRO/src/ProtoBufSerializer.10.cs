@@ -474,53 +474,53 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // must be added here and in Read, or it will throw on both sides.
         switch (value)
         {
-            case ProtoError.NEGATIVE_TOKEN_ERROR:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.NEGATIVE_TOKEN_ERROR), writer);
+            case ProtoError.InvalidProtocol:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.InvalidProtocol), writer);
                 break;
-            case ProtoError.ID_NO_EXIST:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.ID_NO_EXIST), writer);
+            case ProtoError.LoginFailed:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.LoginFailed), writer);
                 break;
-            case ProtoError.LACK_INF:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.LACK_INF), writer);
+            case ProtoError.AnotherUserLogin:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.AnotherUserLogin), writer);
                 break;
-            case ProtoError.BALANCE_LACK:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.BALANCE_LACK), writer);
+            case ProtoError.ActorNotExist:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.ActorNotExist), writer);
                 break;
-            case ProtoError.RULE_VIOLATION:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.RULE_VIOLATION), writer);
+            case ProtoError.LogicError:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.LogicError), writer);
                 break;
-            case ProtoError.NO_GAME:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.NO_GAME), writer);
+            case ProtoError.ServerBusy:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.ServerBusy), writer);
                 break;
-            case ProtoError.NOT_OWNER:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.NOT_OWNER), writer);
+            case ProtoError.InvalidParam:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.InvalidParam), writer);
                 break;
-            case ProtoError.SUCCESS:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.SUCCESS), writer);
+            case ProtoError.NoError:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.NoError), writer);
                 break;
-            case ProtoError.EVENT_QUALIFIED:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.EVENT_QUALIFIED), writer);
+            case ProtoError.GeneralErr:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.GeneralErr), writer);
                 break;
-            case ProtoError.TOKEN_INVALID:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.TOKEN_INVALID), writer);
+            case ProtoError.RedPacketNotExit:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.RedPacketNotExit), writer);
                 break;
-            case ProtoError.USER_ILLEGAL:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.USER_ILLEGAL), writer);
+            case ProtoError.ChatGroupNotExit:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.ChatGroupNotExit), writer);
                 break;
-            case ProtoError.RES_BUSY:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.RES_BUSY), writer);
+            case ProtoError.CharacterNotExit:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.CharacterNotExit), writer);
                 break;
-            case ProtoError.RES_FROZEN:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.RES_FROZEN), writer);
+            case ProtoError.VipLevelNotHigth:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.VipLevelNotHigth), writer);
                 break;
-            case ProtoError.RECEIVE_REPEATED:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.RECEIVE_REPEATED), writer);
+            case ProtoError.TanKuang:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.TanKuang), writer);
                 break;
-            case ProtoError.NO_VIP_REWARD:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.NO_VIP_REWARD), writer);
+            case ProtoError.ShuaXinFangJianLiebiao:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.ShuaXinFangJianLiebiao), writer);
                 break;
-            case ProtoError.REWARD_LIMINT:
-                ProtoWriter.WriteInt32(unchecked((int)ProtoError.REWARD_LIMINT), writer);
+            case ProtoError.NoRoomAndCreate:
+                ProtoWriter.WriteInt32(unchecked((int)ProtoError.NoRoomAndCreate), writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, value);
@@ -537,53 +537,53 @@ public sealed partial class ProtoBufSerializer : TypeModel
         int num = reader.ReadInt32();
         switch (num)
         {
-            case unchecked((int)ProtoError.NEGATIVE_TOKEN_ERROR):
-                result = ProtoError.NEGATIVE_TOKEN_ERROR;
+            case unchecked((int)ProtoError.InvalidProtocol):
+                result = ProtoError.InvalidProtocol;
                 break;
-            case unchecked((int)ProtoError.ID_NO_EXIST):
-                result = ProtoError.ID_NO_EXIST;
+            case unchecked((int)ProtoError.LoginFailed):
+                result = ProtoError.LoginFailed;
                 break;
-            case unchecked((int)ProtoError.LACK_INF):
-                result = ProtoError.LACK_INF;
+            case unchecked((int)ProtoError.AnotherUserLogin):
+                result = ProtoError.AnotherUserLogin;
                 break;
-            case unchecked((int)ProtoError.BALANCE_LACK):
-                result = ProtoError.BALANCE_LACK;
+            case unchecked((int)ProtoError.ActorNotExist):
+                result = ProtoError.ActorNotExist;
                 break;
-            case unchecked((int)ProtoError.RULE_VIOLATION):
-                result = ProtoError.RULE_VIOLATION;
+            case unchecked((int)ProtoError.LogicError):
+                result = ProtoError.LogicError;
                 break;
-            case unchecked((int)ProtoError.NO_GAME):
-                result = ProtoError.NO_GAME;
+            case unchecked((int)ProtoError.ServerBusy):
+                result = ProtoError.ServerBusy;
                 break;
-            case unchecked((int)ProtoError.NOT_OWNER):
-                result = ProtoError.NOT_OWNER;
+            case unchecked((int)ProtoError.InvalidParam):
+                result = ProtoError.InvalidParam;
                 break;
-            case unchecked((int)ProtoError.SUCCESS):
-                result = ProtoError.SUCCESS;
+            case unchecked((int)ProtoError.NoError):
+                result = ProtoError.NoError;
                 break;
-            case unchecked((int)ProtoError.EVENT_QUALIFIED):
-                result = ProtoError.EVENT_QUALIFIED;
+            case unchecked((int)ProtoError.GeneralErr):
+                result = ProtoError.GeneralErr;
                 break;
-            case unchecked((int)ProtoError.TOKEN_INVALID):
-                result = ProtoError.TOKEN_INVALID;
+            case unchecked((int)ProtoError.RedPacketNotExit):
+                result = ProtoError.RedPacketNotExit;
                 break;
-            case unchecked((int)ProtoError.USER_ILLEGAL):
-                result = ProtoError.USER_ILLEGAL;
+            case unchecked((int)ProtoError.ChatGroupNotExit):
+                result = ProtoError.ChatGroupNotExit;
                 break;
-            case unchecked((int)ProtoError.RES_BUSY):
-                result = ProtoError.RES_BUSY;
+            case unchecked((int)ProtoError.CharacterNotExit):
+                result = ProtoError.CharacterNotExit;
                 break;
-            case unchecked((int)ProtoError.RES_FROZEN):
-                result = ProtoError.RES_FROZEN;
+            case unchecked((int)ProtoError.VipLevelNotHigth):
+                result = ProtoError.VipLevelNotHigth;
                 break;
-            case unchecked((int)ProtoError.RECEIVE_REPEATED):
-                result = ProtoError.RECEIVE_REPEATED;
+            case unchecked((int)ProtoError.TanKuang):
+                result = ProtoError.TanKuang;
                 break;
-            case unchecked((int)ProtoError.NO_VIP_REWARD):
-                result = ProtoError.NO_VIP_REWARD;
+            case unchecked((int)ProtoError.ShuaXinFangJianLiebiao):
+                result = ProtoError.ShuaXinFangJianLiebiao;
                 break;
-            case unchecked((int)ProtoError.REWARD_LIMINT):
-                result = ProtoError.REWARD_LIMINT;
+            case unchecked((int)ProtoError.NoRoomAndCreate):
+                result = ProtoError.NoRoomAndCreate;
                 break;
             default:
                 reader.ThrowEnumException(typeof(ALLATRO.Protocol.ProtoError), num);
@@ -598,23 +598,23 @@ public sealed partial class ProtoBufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case RANK_TYPE.MONEY_REAL:
-                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.MONEY_REAL), writer);
+            case RANK_TYPE.XYZB_RANK_WORLD:
+                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.XYZB_RANK_WORLD), writer);
                 break;
-            case RANK_TYPE.MONEY_FAKE:
-                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.MONEY_FAKE), writer);
+            case RANK_TYPE.XYZB_RANK_FRIEND:
+                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.XYZB_RANK_FRIEND), writer);
                 break;
-            case RANK_TYPE.LUCKY_STAR_PAY:
-                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.LUCKY_STAR_PAY), writer);
+            case RANK_TYPE.SICBO_RANK_WORLD:
+                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.SICBO_RANK_WORLD), writer);
                 break;
-            case RANK_TYPE.LUCKY_STAR_INCOME:
-                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.LUCKY_STAR_INCOME), writer);
+            case RANK_TYPE.SICBO_RANK_FRIEND:
+                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.SICBO_RANK_FRIEND), writer);
                 break;
-            case RANK_TYPE.POINTS:
-                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.POINTS), writer);
+            case RANK_TYPE.HORSERACE_RANK_WORLD:
+                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.HORSERACE_RANK_WORLD), writer);
                 break;
-            case RANK_TYPE.CHARM:
-                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.CHARM), writer);
+            case RANK_TYPE.HORSERACE_RANK_FRIEND:
+                ProtoWriter.WriteInt32(unchecked((int)RANK_TYPE.HORSERACE_RANK_FRIEND), writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, value);
@@ -629,23 +629,23 @@ public sealed partial class ProtoBufSerializer : TypeModel
         int num = reader.ReadInt32();
         switch (num)
         {
-            case unchecked((int)RANK_TYPE.MONEY_REAL):
-                result = RANK_TYPE.MONEY_REAL;
+            case unchecked((int)RANK_TYPE.XYZB_RANK_WORLD):
+                result = RANK_TYPE.XYZB_RANK_WORLD;
                 break;
-            case unchecked((int)RANK_TYPE.MONEY_FAKE):
-                result = RANK_TYPE.MONEY_FAKE;
+            case unchecked((int)RANK_TYPE.XYZB_RANK_FRIEND):
+                result = RANK_TYPE.XYZB_RANK_FRIEND;
                 break;
-            case unchecked((int)RANK_TYPE.LUCKY_STAR_PAY):
-                result = RANK_TYPE.LUCKY_STAR_PAY;
+            case unchecked((int)RANK_TYPE.SICBO_RANK_WORLD):
+                result = RANK_TYPE.SICBO_RANK_WORLD;
                 break;
-            case unchecked((int)RANK_TYPE.LUCKY_STAR_INCOME):
-                result = RANK_TYPE.LUCKY_STAR_INCOME;
+            case unchecked((int)RANK_TYPE.SICBO_RANK_FRIEND):
+                result = RANK_TYPE.SICBO_RANK_FRIEND;
                 break;
-            case unchecked((int)RANK_TYPE.POINTS):
-                result = RANK_TYPE.POINTS;
+            case unchecked((int)RANK_TYPE.HORSERACE_RANK_WORLD):
+                result = RANK_TYPE.HORSERACE_RANK_WORLD;
                 break;
-            case unchecked((int)RANK_TYPE.CHARM):
-                result = RANK_TYPE.CHARM;
+            case unchecked((int)RANK_TYPE.HORSERACE_RANK_FRIEND):
+                result = RANK_TYPE.HORSERACE_RANK_FRIEND;
                 break;
             default:
                 reader.ThrowEnumException(typeof(ALLATRO.Protocol.RANK_TYPE), num);

@@ -15,22 +15,22 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		// id, packetId, robberId and amount are always written, even when zero, so a reader always
 		// receives them.
 		long val1 = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val1, writer);
 		long val2 = obj.packetId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val2, writer);
 		long val3 = obj.robberId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val3, writer);
 		int val4 = obj.amount;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val4, writer);
 		long val5 = obj.robberTime;
 		// Zero is omitted, so on reading the field is absent and the target keeps whatever value
 		// it already had.
 		if (val5 != ((long)0)) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val5, writer);
 		}
 		global::ALLATRO.Protocol.Character val6 = obj.robber;
@@ -144,7 +144,7 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.RedpacketRecords), obj.GetType());
 		}
 		long val1 = obj.redpacketId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val1, writer);
 		global::System.Collections.Generic.List<global::ALLATRO.Protocol.RedpacketRecord> val5 = obj.records;
 		if (val5 != null) {
@@ -215,17 +215,17 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.register_server), obj.GetType());
 		}
 		int val1 = obj.gid;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val1, writer);
 		int val2 = obj.rtype;
 		// rtype and ridx are omitted at zero, while gid above is always written.
 		if (val2 != ((int)0)) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val2, writer);
 		}
 		int val3 = obj.ridx;
 		if (val3 != ((int)0)) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val3, writer);
 		}
 		string val4 = obj.md5;
@@ -294,7 +294,7 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.ReqCreateRoom), obj.GetType());
 		}
 		global::ALLATRO.Protocol.MapType val1 = obj.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The accepted MapType values are listed here, in the Read switch for ReqCreateRoom and in
 		// the Room writer; a new enum member needs a case in all three or it throws.
 		switch (((int)val1)) {
@@ -472,10 +472,10 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.ReqMsg), obj.GetType());
 		}
 		int val1 = obj.fd;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val1, writer);
 		bool val2 = obj.isProxy;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// isProxy is always written, false as 0, so its presence does not depend on its value.
 		ProtoWriter.WriteBoolean(val2, writer);
 		byte[] val3 = obj.msg;
@@ -537,10 +537,10 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.Room), obj.GetType());
 		}
 		long val1 = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val1, writer);
 		long val2 = obj.creator;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val2, writer);
 		string val3 = obj.key;
 		if (val3 != null) {
@@ -566,7 +566,7 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 			}
 		}
 		global::ALLATRO.Protocol.MapType val15 = obj.type;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		switch (((int)val15)) {
 			case 0:
 				ProtoWriter.WriteInt32(((int)0), writer);
@@ -613,10 +613,10 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		}
 		// keyExist is always written, even when false.
 		bool val24 = obj.keyExist;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(val24, writer);
 		global::ALLATRO.Protocol.ROOMSTATE val25 = obj.state;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		// Only states 1 to 6 are accepted; a state of 0 throws here, so state has to be given one
 		// of those values before a Room is written.
 		switch (((int)val25)) {
@@ -646,12 +646,12 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		// startTime and endTime are omitted at zero, so a reader keeps its own value for either
 		// one when it is zero.
 		if (val26 != ((long)0)) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val26, writer);
 		}
 		long val27 = obj.endTime;
 		if (val27 != ((long)0)) {
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val27, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -287,10 +287,10 @@ public sealed partial class ProtoBufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(RoomBossCoin), a.GetType());
         }
         long chaId = a.chaId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(chaId, b);
         int diffCoin = a.diffCoin;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // diffCoin is a signed int32 written as a plain varint, so a negative change such as -5
         // takes ten bytes on the wire.
         ProtoBuf.ProtoWriter.WriteInt32(diffCoin, b);
@@ -364,13 +364,13 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // defaults, so the values still round-trip.
         if (chaId != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(chaId, b);
         }
         bool approve = a.approve;
         if (approve)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(approve, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -432,7 +432,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
     /// </summary>
     private static void Write(ROOMENDRESON a, ProtoBuf.ProtoWriter b)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Only 1 through 6 are defined here. A value of 0 or any other value throws.
         switch (a)
         {
@@ -580,7 +580,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         MapType map = a.map;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // map must be 0 through 11 or 100, the same set Read(Room) and Read(RoomInviteMsg) accept.
         // Any other value throws.
         switch (map)
@@ -629,7 +629,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 break;
         }
         long roomId = a.roomId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(roomId, b);
         List<Term> terms = a.terms;
         // A null list and an empty list both write no field-4 entries, so the reader cannot tell
@@ -845,7 +845,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
         MEMBERTYPE type = a.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         // type must be 1 through 9. A RoomMember whose type was never set (0) cannot be written
         // and throws here.
         switch (type)
@@ -882,25 +882,25 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 break;
         }
         int wifi = a.wifi;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(wifi, b);
         int bulletId = a.bulletId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(bulletId, b);
         int pos = a.pos;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(pos, b);
         bool inRoom = a.inRoom;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteBoolean(inRoom, b);
         int jifen = a.Jifen;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(jifen, b);
         bool isTalking = a.isTalking;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteBoolean(isTalking, b);
         HANDLERAPP approveDismiss = a.approveDismiss;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
         // approveDismiss likewise accepts only 1, 2 or 3, and an unset 0 throws.
         switch (approveDismiss)
         {
@@ -918,10 +918,10 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 break;
         }
         int curCannon = a.curCannon;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(curCannon, b);
         int remainedBulletNum = a.remainedBulletNum;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(remainedBulletNum, b);
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }

@@ -1,25 +1,25 @@
 public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ALLATRO.Protocol.ROOMSTATE a, ProtoBuf.ProtoWriter b) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-        // Wire numbers are fixed per member, start at 1 and don't follow the enum's own values: R0
-        // is sent as 1 and R2 as 3. Changing a number here changes what other readers decode, even
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        // Wire numbers are fixed per member and start at 1, not read from the enum: ROOMSTATE_BEGIN
+        // is sent as 1 and ROOMSTATE_END as 3. Changing a number here changes what other readers decode, even
         // if the enum itself is untouched.
-        if (a == ALLATRO.Protocol.ROOMSTATE.R0) {
+        if (a == ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_BEGIN) {
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMSTATE.R1) {
+        else if (a == ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_PROCESSING) {
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMSTATE.R2) {
+        else if (a == ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_END) {
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMSTATE.R3) {
+        else if (a == ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI1) {
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMSTATE.R4) {
+        else if (a == ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI2) {
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMSTATE.R5) {
+        else if (a == ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI3) {
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
         }
         else {
@@ -34,22 +34,22 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         // The incoming a is ignored, so the result depends only on the number read.
         int num = b.ReadInt32();
         if (num == 1) {
-            result = ALLATRO.Protocol.ROOMSTATE.R0;
+            result = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_BEGIN;
         }
         else if (num == 2) {
-            result = ALLATRO.Protocol.ROOMSTATE.R1;
+            result = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_PROCESSING;
         }
         else if (num == 3) {
-            result = ALLATRO.Protocol.ROOMSTATE.R2;
+            result = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_END;
         }
         else if (num == 4) {
-            result = ALLATRO.Protocol.ROOMSTATE.R3;
+            result = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI1;
         }
         else if (num == 5) {
-            result = ALLATRO.Protocol.ROOMSTATE.R4;
+            result = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI2;
         }
         else if (num == 6) {
-            result = ALLATRO.Protocol.ROOMSTATE.R5;
+            result = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI3;
         }
         else {
             // Numbers outside 1 to 6 throw. The default assigned above is therefore never returned
@@ -60,38 +60,38 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
     }
 
     private static void Write(ALLATRO.Protocol.ROOMTYPE a, ProtoBuf.ProtoWriter b) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
-        // This uses the same scheme as the room state: T1 is 1 and so on up to T8 as 8, then TA as
-        // 9.
-        if (a == ALLATRO.Protocol.ROOMTYPE.T1) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        // This uses the same scheme as the room state: ROOM_BOSS is 1 and so on up to ROOM_YULIU6
+        // as 8, then ROOM_YULIU7 as 9.
+        if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_BOSS) {
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMTYPE.T2) {
+        else if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_FRIEND) {
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMTYPE.T3) {
+        else if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU1) {
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMTYPE.T4) {
+        else if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU2) {
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMTYPE.T5) {
+        else if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU3) {
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMTYPE.T6) {
+        else if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU4) {
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMTYPE.T7) {
+        else if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU5) {
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMTYPE.T8) {
+        else if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU6) {
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
         }
-        else if (a == ALLATRO.Protocol.ROOMTYPE.TA) {
+        else if (a == ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU7) {
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
         }
         else {
-            // Values outside T1 to T8 and TA throw instead of being written.
+            // Values outside ROOM_BOSS to ROOM_YULIU7 throw instead of being written.
             ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
         }
     }
@@ -100,31 +100,31 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         ALLATRO.Protocol.ROOMTYPE result = default (ALLATRO.Protocol.ROOMTYPE);
         int num = b.ReadInt32();
         if (num == 1) {
-            result = ALLATRO.Protocol.ROOMTYPE.T1;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_BOSS;
         }
         else if (num == 2) {
-            result = ALLATRO.Protocol.ROOMTYPE.T2;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_FRIEND;
         }
         else if (num == 3) {
-            result = ALLATRO.Protocol.ROOMTYPE.T3;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU1;
         }
         else if (num == 4) {
-            result = ALLATRO.Protocol.ROOMTYPE.T4;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU2;
         }
         else if (num == 5) {
-            result = ALLATRO.Protocol.ROOMTYPE.T5;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU3;
         }
         else if (num == 6) {
-            result = ALLATRO.Protocol.ROOMTYPE.T6;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU4;
         }
         else if (num == 7) {
-            result = ALLATRO.Protocol.ROOMTYPE.T7;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU5;
         }
         else if (num == 8) {
-            result = ALLATRO.Protocol.ROOMTYPE.T8;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU6;
         }
         else if (num == 9) {
-            result = ALLATRO.Protocol.ROOMTYPE.TA;
+            result = ALLATRO.Protocol.ROOMTYPE.ROOM_YULIU7;
         }
         else {
             // Numbers outside 1 to 9 throw.
@@ -141,7 +141,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         }
         // groupId is written every time, even at zero, unlike the optional fields below and unlike
         // the zero-skipping in the other messages.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(a.groupId, b);
         // A null talk writes nothing, so a reader merging into an existing instance keeps its talk
         // unchanged.
@@ -236,24 +236,24 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         // Zero is the default and is not written. On read, a missing field leaves the value the
         // instance already had, which is 0 for a new one.
         if (chaId != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(chaId, b);
         }
         long score = a.score;
         if (score != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(score, b);
         }
         long difScore = a.difScore;
         // A negative int64 is written as a plain varint and takes 10 bytes. For example, -1 costs
         // 10 bytes where 1 costs one.
         if (difScore != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(difScore, b);
         }
         long allScore = a.allScore;
         if (allScore != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(allScore, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -317,12 +317,12 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         }
         long chaId = a.chaId;
         if (chaId != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(chaId, b);
         }
         long score = a.score;
         if (score != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(score, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -366,28 +366,28 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Fields 1 to 7 are always written, even when zero. Only fields 8 and 9 are skipped at
         // zero. coin is 32-bit, while the other fields are 64-bit.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(a.coin, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(a.personScatter, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(a.personYF, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(a.personCF, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(a.roomScatter, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(a.roomYF, b);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(a.roomCF, b);
         long personCS = a.personCS;
         if (personCS != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(personCS, b);
         }
         long personRoomPool = a.personRoomPool;
         if (personRoomPool != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(personRoomPool, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -493,7 +493,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
             System.Collections.Generic.List<int>.Enumerator enumerator = ligths.GetEnumerator();
             while (enumerator.MoveNext()) {
                 int current = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(current, b);
             }
         }
@@ -514,7 +514,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         // Only true is written. false is the default and is omitted, so the reader keeps its
         // existing value.
         if (showDH) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(showDH, b);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -547,7 +547,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
                     // The packed block ends where its length prefix says. HasSubValue stops at
                     // that boundary.
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {
                         ligths.Add(b.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, b);
@@ -605,7 +605,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         // yf is omitted at zero.
         int yf = a.yf;
         if (yf != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(yf, b);
         }
         // Lights are written unpacked, one header per value, matching the slot result above.
@@ -614,7 +614,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
             System.Collections.Generic.List<int>.Enumerator enumerator = lights.GetEnumerator();
             while (enumerator.MoveNext()) {
                 int current = enumerator.Current;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(current, b);
             }
         }
@@ -651,7 +651,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 else {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) {
                         lights.Add(b.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, b);
@@ -679,7 +679,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         // id is omitted at zero and cha when null, so an empty SociatyApply writes only its
         // extension data.
         if (id != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(id, b);
         }
         if (a.cha != null) {

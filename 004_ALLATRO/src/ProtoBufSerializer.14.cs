@@ -592,23 +592,23 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         // to ROOMSTATE, throws. The field 2 header is already written before this switch runs.
         switch(value_state)
         {
-            case ALLATRO.Protocol.ROOMSTATE.NotReassigned:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.NotReassigned), dest);
+            case ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_BEGIN:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_BEGIN), dest);
                 break;
-            case ALLATRO.Protocol.ROOMSTATE.NotOpen:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.NotOpen), dest);
+            case ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_PROCESSING:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_PROCESSING), dest);
                 break;
-            case ALLATRO.Protocol.ROOMSTATE.Open:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.Open), dest);
+            case ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_END:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_END), dest);
                 break;
-            case ALLATRO.Protocol.ROOMSTATE.Fighting:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.Fighting), dest);
+            case ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI1:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI1), dest);
                 break;
-            case ALLATRO.Protocol.ROOMSTATE.RoundOver:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.RoundOver), dest);
+            case ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI2:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI2), dest);
                 break;
-            case ALLATRO.Protocol.ROOMSTATE.GameOver:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.GameOver), dest);
+            case ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI3:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)(ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI3), dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value_state);
@@ -673,22 +673,22 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                         switch(rawState)
                         {
                             case 1:
-                                state = ALLATRO.Protocol.ROOMSTATE.NotReassigned;
+                                state = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_BEGIN;
                                 break;
                             case 2:
-                                state = ALLATRO.Protocol.ROOMSTATE.NotOpen;
+                                state = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_PROCESSING;
                                 break;
                             case 3:
-                                state = ALLATRO.Protocol.ROOMSTATE.Open;
+                                state = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_END;
                                 break;
                             case 4:
-                                state = ALLATRO.Protocol.ROOMSTATE.Fighting;
+                                state = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI1;
                                 break;
                             case 5:
-                                state = ALLATRO.Protocol.ROOMSTATE.RoundOver;
+                                state = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI2;
                                 break;
                             case 6:
-                                state = ALLATRO.Protocol.ROOMSTATE.GameOver;
+                                state = ALLATRO.Protocol.ROOMSTATE.ROOMSTATE_YUBEI3;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(ALLATRO.Protocol.ROOMSTATE), rawState);

@@ -7,7 +7,7 @@ using ProtoBuf;
 /// and emits unknown fields last. Every Read method accepts fields in any order and keeps unknown
 /// fields on the instance.
 /// </summary>
-public sealed class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one TCollision. If instance is non-null it is filled in place, so fields absent from
@@ -118,80 +118,80 @@ public sealed class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
         switch (((int)(value)))
         {
             case 0:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.get)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_NONE)), dest);
             break;
             case 1:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.gonumber)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_GOLD)), dest);
             break;
             case 2:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.timenumber)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_card)), dest);
             break;
             case 3:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.render)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_WARHEAD)), dest);
             break;
             case 4:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.fly)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_LOCKSKILL)), dest);
             break;
             case 5:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.onfoot)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_CRAZYSKILL)), dest);
             break;
             case 6:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.sitinthecar)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_VIP1CARD)), dest);
             break;
             case 7:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.ambush)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_FESTIVAL)), dest);
             break;
             case 8:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.chase)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_OWNEDCANNON)), dest);
             break;
             case 9:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.stand)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_OWNEDSKIN)), dest);
             break;
             case 10:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.running)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_CANNONSCORE)), dest);
             break;
             case 11:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.withdraw)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_RACESCORE)), dest);
             break;
             case 12:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.invincible)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_MEMBERCARD)), dest);
             break;
             case 13:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.dead)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_VIPBUYGIFT)), dest);
             break;
             case 21:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.pristine)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_CANNONID)), dest);
             break;
             case 22:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.captain)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_SKINID)), dest);
             break;
             case 23:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.general)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI1)), dest);
             break;
             case 24:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.under_name)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI2)), dest);
             break;
             case 25:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.mayor)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI3)), dest);
             break;
             case 26:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.marshal)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI4)), dest);
             break;
             case 27:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.principal)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI5)), dest);
             break;
             case 40:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.evel)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_SICBO_COIN)), dest);
             break;
             case 41:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.roii)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_VIP)), dest);
             break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
         
         
         {
-            // type = captain (22), value = 5 encodes as 08 16 10 05. A negative value is written
+            // type = TERM_SKINID (22), value = 5 encodes as 08 16 10 05. A negative value is written
             // as a 10-byte varint.
             int tmp = (int)instance.value; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
@@ -230,73 +230,73 @@ public sealed class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
                     switch (num1)
                     {
                         case 0:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.get;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_NONE;
                             break;
                         case 1:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.gonumber;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_GOLD;
                             break;
                         case 2:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.timenumber;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_card;
                             break;
                         case 3:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.render;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_WARHEAD;
                             break;
                         case 4:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.fly;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_LOCKSKILL;
                             break;
                         case 5:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.onfoot;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_CRAZYSKILL;
                             break;
                         case 6:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.sitinthecar;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_VIP1CARD;
                             break;
                         case 7:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.ambush;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_FESTIVAL;
                             break;
                         case 8:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.chase;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_OWNEDCANNON;
                             break;
                         case 9:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.stand;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_OWNEDSKIN;
                             break;
                         case 10:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.running;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_CANNONSCORE;
                             break;
                         case 11:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.withdraw;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_RACESCORE;
                             break;
                         case 12:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.invincible;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_MEMBERCARD;
                             break;
                         case 13:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.dead;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_VIPBUYGIFT;
                             break;
                         case 21:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.pristine;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_CANNONID;
                             break;
                         case 22:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.captain;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_SKINID;
                             break;
                         case 23:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.general;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI1;
                             break;
                         case 24:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.under_name;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI2;
                             break;
                         case 25:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.mayor;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI3;
                             break;
                         case 26:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.marshal;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI4;
                             break;
                         case 27:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.principal;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI5;
                             break;
                         case 40:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.evel;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_SICBO_COIN;
                             break;
                         case 41:
-                            tmp = (int)ALLATRO.Protocol.TERMTYPE.roii;
+                            tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_VIP;
                             break;
                         default:
                             // For example, a code of 14 or 30 throws even though it lies between
@@ -338,73 +338,73 @@ public sealed class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
         switch (((int)(value)))
         {
             case 0:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.get)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_NONE)), dest);
             break;
             case 1:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.gonumber)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_GOLD)), dest);
             break;
             case 2:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.timenumber)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_card)), dest);
             break;
             case 3:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.render)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_WARHEAD)), dest);
             break;
             case 4:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.fly)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_LOCKSKILL)), dest);
             break;
             case 5:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.onfoot)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_CRAZYSKILL)), dest);
             break;
             case 6:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.sitinthecar)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_VIP1CARD)), dest);
             break;
             case 7:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.ambush)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_FESTIVAL)), dest);
             break;
             case 8:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.chase)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_OWNEDCANNON)), dest);
             break;
             case 9:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.stand)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_OWNEDSKIN)), dest);
             break;
             case 10:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.running)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_CANNONSCORE)), dest);
             break;
             case 11:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.withdraw)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_RACESCORE)), dest);
             break;
             case 12:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.invincible)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_MEMBERCARD)), dest);
             break;
             case 13:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.dead)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_VIPBUYGIFT)), dest);
             break;
             case 21:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.pristine)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_CANNONID)), dest);
             break;
             case 22:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.captain)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_SKINID)), dest);
             break;
             case 23:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.general)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI1)), dest);
             break;
             case 24:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.under_name)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI2)), dest);
             break;
             case 25:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.mayor)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI3)), dest);
             break;
             case 26:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.marshal)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI4)), dest);
             break;
             case 27:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.principal)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_YUBEI5)), dest);
             break;
             case 40:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.evel)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_SICBO_COIN)), dest);
             break;
             case 41:
-            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.roii)), dest);
+            ProtoBuf.ProtoWriter.WriteInt32(((int)(ALLATRO.Protocol.TERMTYPE.TERM_VIP)), dest);
             break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
@@ -422,73 +422,73 @@ public sealed class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
         switch (num1)
         {
             case 0:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.get;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_NONE;
                 break;
             case 1:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.gonumber;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_GOLD;
                 break;
             case 2:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.timenumber;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_card;
                 break;
             case 3:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.render;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_WARHEAD;
                 break;
             case 4:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.fly;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_LOCKSKILL;
                 break;
             case 5:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.onfoot;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_CRAZYSKILL;
                 break;
             case 6:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.sitinthecar;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_VIP1CARD;
                 break;
             case 7:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.ambush;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_FESTIVAL;
                 break;
             case 8:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.chase;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_OWNEDCANNON;
                 break;
             case 9:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.stand;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_OWNEDSKIN;
                 break;
             case 10:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.running;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_CANNONSCORE;
                 break;
             case 11:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.withdraw;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_RACESCORE;
                 break;
             case 12:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.invincible;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_MEMBERCARD;
                 break;
             case 13:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.dead;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_VIPBUYGIFT;
                 break;
             case 21:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.pristine;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_CANNONID;
                 break;
             case 22:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.captain;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_SKINID;
                 break;
             case 23:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.general;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI1;
                 break;
             case 24:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.under_name;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI2;
                 break;
             case 25:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.mayor;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI3;
                 break;
             case 26:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.marshal;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI4;
                 break;
             case 27:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.principal;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_YUBEI5;
                 break;
             case 40:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.evel;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_SICBO_COIN;
                 break;
             case 41:
-                tmp = (int)ALLATRO.Protocol.TERMTYPE.roii;
+                tmp = (int)ALLATRO.Protocol.TERMTYPE.TERM_VIP;
                 break;
             default:
                 source.ThrowEnumException(typeof(ALLATRO.Protocol.TERMTYPE), num1);
@@ -783,7 +783,7 @@ public sealed class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // Read(null, …) gives every element a fresh object, so entries never merge
                         // with each other.
-                        List<ALLATRO.Protocol.YaFenS> tmp = list; ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); ALLATRO.Protocol.YaFenS value = Read(null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        List<ALLATRO.Protocol.YaFenS> tmp = list; ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source); ALLATRO.Protocol.YaFenS value = Read((ALLATRO.Protocol.YaFenS)null, source); ProtoBuf.ProtoReader.EndSubItem(token, source);
                         tmp.Add(value);
                     }while (source.TryReadFieldHeader(num1));
                     #endregion

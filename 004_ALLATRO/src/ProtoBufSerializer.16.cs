@@ -727,7 +727,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // does not handle it. The keys stored there must match the case numbers in Serialize.
         int result; return knownTypes.TryGetValue(type, out result) ? result : -1;
     }
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // The key must be the one GetKeyImpl gave for the value's type, because each case casts
         // without checking. A key outside 0 to 105 writes nothing and raises no error.

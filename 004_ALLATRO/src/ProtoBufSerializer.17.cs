@@ -5,7 +5,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
     /// For the message classes, casting a null value succeeds, so null is passed straight on to
     /// Read. A value of any other type throws InvalidCastException before any data is consumed.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
         switch (key) {
             // Each case casts to exactly the type registered under the same number in the static
             // constructor.

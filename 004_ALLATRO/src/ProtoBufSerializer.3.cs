@@ -15,7 +15,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 	{
 		// termType and mapType are only placeholders. Each is overwritten or the read throws
 		// before it is stored.
-		var result = instance; var termType = Protocol.TERMTYPE.TERM_TYPE_STEALTH; Protocol.MapType mapType = default(Protocol.MapType);
+		var result = instance; var termType = Protocol.TERMTYPE.TERM_NONE; Protocol.MapType mapType = default(Protocol.MapType);
 		while (reader.ReadFieldHeader() > 0)
 		{
 			switch (reader.FieldNumber)
@@ -28,29 +28,29 @@ public sealed partial class ProtoBufSerializer : TypeModel
 					// Codes 14–20, 28–39 and anything above 41 are not listed and throw.
 					switch (typeCode)
 					{
-						case 0: termType = Protocol.TERMTYPE.TERM_TYPE_STEALTH; break;
-						case 1: termType = Protocol.TERMTYPE.TERM_TYPE_FISH_COIN; break;
-						case 2: termType = Protocol.TERMTYPE.TERM_TYPE_POINT; break;
-						case 3: termType = Protocol.TERMTYPE.TERM_TYPE_LUCK; break;
-						case 4: termType = Protocol.TERMTYPE.TERM_TYPE_GOMOKU; break;
-						case 5: termType = Protocol.TERMTYPE.TERM_TYPE_PUSH_COIN; break;
-						case 6: termType = Protocol.TERMTYPE.TERM_TYPE_1V1; break;
-						case 7: termType = Protocol.TERMTYPE.TERM_TYPE_MATCH; break;
-						case 8: termType = Protocol.TERMTYPE.TERM_TYPE_POINT_DEBUG; break;
-						case 9: termType = Protocol.TERMTYPE.TERM_TYPE_COIN1000; break;
-						case 10: termType = Protocol.TERMTYPE.TERM_TYPE_GGCOIN; break;
-						case 11: termType = Protocol.TERMTYPE.TERM_TYPE_CONQUEST; break;
-						case 12: termType = Protocol.TERMTYPE.TERM_TYPE_MATCH_V2; break;
-						case 13: termType = Protocol.TERMTYPE.TERM_TYPE_COIN_10000; break;
-						case 21: termType = Protocol.TERMTYPE.TERM_TYPE_E_SCORE; break;
-						case 22: termType = Protocol.TERMTYPE.TERM_TYPE_BINGO; break;
-						case 23: termType = Protocol.TERMTYPE.TERM_TYPE_DOUDEZHU; break;
-						case 24: termType = Protocol.TERMTYPE.TERM_TYPE_ZHAJINHUA; break;
-						case 25: termType = Protocol.TERMTYPE.TERM_TYPE_MAHJONG_4P; break;
-						case 26: termType = Protocol.TERMTYPE.TERM_TYPE_MAHJONG_SINGLE; break;
-						case 27: termType = Protocol.TERMTYPE.TERM_TYPE_MAHJONG_LOCAL; break;
-						case 40: termType = Protocol.TERMTYPE.TERM_TYPE_TaiShangLaoJun; break;
-						case 41: termType = Protocol.TERMTYPE.TERM_TYPE_Challenge; break;
+						case 0: termType = Protocol.TERMTYPE.TERM_NONE; break;
+						case 1: termType = Protocol.TERMTYPE.TERM_GOLD; break;
+						case 2: termType = Protocol.TERMTYPE.TERM_card; break;
+						case 3: termType = Protocol.TERMTYPE.TERM_WARHEAD; break;
+						case 4: termType = Protocol.TERMTYPE.TERM_LOCKSKILL; break;
+						case 5: termType = Protocol.TERMTYPE.TERM_CRAZYSKILL; break;
+						case 6: termType = Protocol.TERMTYPE.TERM_VIP1CARD; break;
+						case 7: termType = Protocol.TERMTYPE.TERM_FESTIVAL; break;
+						case 8: termType = Protocol.TERMTYPE.TERM_OWNEDCANNON; break;
+						case 9: termType = Protocol.TERMTYPE.TERM_OWNEDSKIN; break;
+						case 10: termType = Protocol.TERMTYPE.TERM_CANNONSCORE; break;
+						case 11: termType = Protocol.TERMTYPE.TERM_RACESCORE; break;
+						case 12: termType = Protocol.TERMTYPE.TERM_MEMBERCARD; break;
+						case 13: termType = Protocol.TERMTYPE.TERM_VIPBUYGIFT; break;
+						case 21: termType = Protocol.TERMTYPE.TERM_CANNONID; break;
+						case 22: termType = Protocol.TERMTYPE.TERM_SKINID; break;
+						case 23: termType = Protocol.TERMTYPE.TERM_YUBEI1; break;
+						case 24: termType = Protocol.TERMTYPE.TERM_YUBEI2; break;
+						case 25: termType = Protocol.TERMTYPE.TERM_YUBEI3; break;
+						case 26: termType = Protocol.TERMTYPE.TERM_YUBEI4; break;
+						case 27: termType = Protocol.TERMTYPE.TERM_YUBEI5; break;
+						case 40: termType = Protocol.TERMTYPE.TERM_SICBO_COIN; break;
+						case 41: termType = Protocol.TERMTYPE.TERM_VIP; break;
 						default:
 							reader.ThrowEnumException(typeof(Protocol.TERMTYPE), typeCode); break;
 					}
@@ -76,19 +76,19 @@ public sealed partial class ProtoBufSerializer : TypeModel
 					// type must be added here before it can be read.
 					switch (mapCode)
 					{
-						case 0: mapType = Protocol.MapType.PLAIN_STEALTH; break;
-						case 1: mapType = Protocol.MapType.FISH_COIN; break;
-						case 2: mapType = Protocol.MapType.POINT; break;
-						case 3: mapType = Protocol.MapType.LUCK; break;
-						case 4: mapType = Protocol.MapType.GOMOKU; break;
-						case 5: mapType = Protocol.MapType.PUSH_COIN; break;
-						case 6: mapType = Protocol.MapType.V1V1; break;
-						case 7: mapType = Protocol.MapType.MATCH; break;
-						case 8: mapType = Protocol.MapType.POINT_DEBUG; break;
-						case 9: mapType = Protocol.MapType.COIN1000_STEALTH; break;
-						case 10: mapType = Protocol.MapType.ONLINE_MATCH; break;
-						case 11: mapType = Protocol.MapType.CONQUEST; break;
-						case 100: mapType = Protocol.MapType.EXPIRED_MATCH; break;
+						case 0: mapType = Protocol.MapType.INVALID; break;
+						case 1: mapType = Protocol.MapType.City; break;
+						case 2: mapType = Protocol.MapType.Field; break;
+						case 3: mapType = Protocol.MapType.PVECenter; break;
+						case 4: mapType = Protocol.MapType.PVPCenter; break;
+						case 5: mapType = Protocol.MapType.ArenaCenter; break;
+						case 6: mapType = Protocol.MapType.GroupCenter; break;
+						case 7: mapType = Protocol.MapType.PVE; break;
+						case 8: mapType = Protocol.MapType.PVP; break;
+						case 9: mapType = Protocol.MapType.Arena; break;
+						case 10: mapType = Protocol.MapType.Group; break;
+						case 11: mapType = Protocol.MapType.GroupLobby; break;
+						case 100: mapType = Protocol.MapType.GroupCenterLobby; break;
 						default:
 							reader.ThrowEnumException(typeof(Protocol.MapType), mapCode); break;
 					}
@@ -123,7 +123,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			// old bulletId then stays as it was.
 			if (field != default(int))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(field, writer);
 			}
 		}
@@ -203,12 +203,12 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			var field = value.id;
 			// Unlike FireArtillery, id, type, createTime and owner are always written, even when
 			// zero.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(field, writer);
 		}
 		{
 			var field = value.type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(field, writer);
 		}
 		{
@@ -220,19 +220,19 @@ public sealed partial class ProtoBufSerializer : TypeModel
 				{
 					// fishId is written unpacked: one header per element. For field 3, wire type
 					// Varint, that header byte is (3<<3)|0 = 24.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
 				}
 			}
 		}
 		{
 			var field = value.createTime;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(field, writer);
 		}
 		{
 			var field = value.owner;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(field, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -276,7 +276,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 							// A String wire type means packed: one length-prefixed block of
 							// varints, read until the block ends.
 							var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 								list.Add(reader.ReadInt64());
 							ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
@@ -374,7 +374,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 				var items = field;
 				foreach (var item in items)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
 				}
 			}
@@ -386,7 +386,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 				var items = field;
 				foreach (var item in items)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
 				}
 			}
@@ -398,7 +398,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 				var items = field;
 				foreach (var item in items)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
 				}
 			}
@@ -410,7 +410,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 				var items = field;
 				foreach (var item in items)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
 				}
 			}
@@ -443,7 +443,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 						else
 						{
 							var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 								list.Add(reader.ReadInt64());
 							ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
@@ -466,7 +466,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 						else
 						{
 							var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 								list.Add(reader.ReadInt64());
 							ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
@@ -489,7 +489,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 						else
 						{
 							var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 								list.Add(reader.ReadInt64());
 							ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
@@ -512,7 +512,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 						else
 						{
 							var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 								list.Add(reader.ReadInt64());
 							ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						}
@@ -533,36 +533,36 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.GeneralError), value.GetType());
 		{
 			var field = value.error;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// The enum is mapped to explicit wire codes, so renumbering ProtoError does not change
 			// the wire format. error is always written, including its default value.
 			switch (field)
 			{
-				case Protocol.ProtoError.SESSION_INVALID:
+				case Protocol.ProtoError.NoError:
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Protocol.ProtoError.DATABASE_CONFLICT:
+				case Protocol.ProtoError.GeneralErr:
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Protocol.ProtoError.MESSAGE_INVALID:
+				case Protocol.ProtoError.RedPacketNotExit:
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
-				case Protocol.ProtoError.ANOTHER_LOGIN:
+				case Protocol.ProtoError.ChatGroupNotExit:
 					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
-				case Protocol.ProtoError.LOGIN_FAIL:
+				case Protocol.ProtoError.CharacterNotExit:
 					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
-				case Protocol.ProtoError.GAME_SERVER_FULL:
+				case Protocol.ProtoError.VipLevelNotHigth:
 					ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
-				case Protocol.ProtoError.ACCESS_DENIED:
+				case Protocol.ProtoError.TanKuang:
 					ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					break;
-				case Protocol.ProtoError.SERVER_EXPIRED:
+				case Protocol.ProtoError.ShuaXinFangJianLiebiao:
 					ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 					break;
-				case Protocol.ProtoError.ROOM_EXPIRED:
+				case Protocol.ProtoError.NoRoomAndCreate:
 					ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 					break;
 				default:
@@ -613,15 +613,15 @@ public sealed partial class ProtoBufSerializer : TypeModel
 						case -6:
 						case -7:
 							error = (Protocol.ProtoError)code; break;
-						case 1: error = Protocol.ProtoError.SESSION_INVALID; break;
-						case 2: error = Protocol.ProtoError.DATABASE_CONFLICT; break;
-						case 3: error = Protocol.ProtoError.MESSAGE_INVALID; break;
-						case 4: error = Protocol.ProtoError.ANOTHER_LOGIN; break;
-						case 5: error = Protocol.ProtoError.LOGIN_FAIL; break;
-						case 6: error = Protocol.ProtoError.GAME_SERVER_FULL; break;
-						case 7: error = Protocol.ProtoError.ACCESS_DENIED; break;
-						case 8: error = Protocol.ProtoError.SERVER_EXPIRED; break;
-						case 9: error = Protocol.ProtoError.ROOM_EXPIRED; break;
+						case 1: error = Protocol.ProtoError.NoError; break;
+						case 2: error = Protocol.ProtoError.GeneralErr; break;
+						case 3: error = Protocol.ProtoError.RedPacketNotExit; break;
+						case 4: error = Protocol.ProtoError.ChatGroupNotExit; break;
+						case 5: error = Protocol.ProtoError.CharacterNotExit; break;
+						case 6: error = Protocol.ProtoError.VipLevelNotHigth; break;
+						case 7: error = Protocol.ProtoError.TanKuang; break;
+						case 8: error = Protocol.ProtoError.ShuaXinFangJianLiebiao; break;
+						case 9: error = Protocol.ProtoError.NoRoomAndCreate; break;
 						default:
 							reader.ThrowEnumException(typeof(Protocol.ProtoError), code); break;
 					}
@@ -656,7 +656,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 				var items = field;
 				foreach (var item in items)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
 				}
 			}

@@ -96,22 +96,22 @@ public sealed partial class ProtoBufSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (type)
         {
-            case ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_LEVEL:
+            case ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_WORLD:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_KEN:
+            case ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_FRIEND:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_CAM:
+            case ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_WORLD:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_MASTERY:
+            case ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_FRIEND:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_CLANKEN:
+            case ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_WORLD:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_SERVER:
+            case ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_FRIEND:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
             // Any value outside the six listed throws. Unlike GroupType, no value is left off the
@@ -162,22 +162,22 @@ public sealed partial class ProtoBufSerializer : TypeModel
                         switch (num2)
                         {
                             case 1:
-                                a.type = ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_LEVEL;
+                                a.type = ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_WORLD;
                                 break;
                             case 2:
-                                a.type = ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_KEN;
+                                a.type = ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_FRIEND;
                                 break;
                             case 3:
-                                a.type = ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_CAM;
+                                a.type = ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_WORLD;
                                 break;
                             case 4:
-                                a.type = ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_MASTERY;
+                                a.type = ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_FRIEND;
                                 break;
                             case 5:
-                                a.type = ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_CLANKEN;
+                                a.type = ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_WORLD;
                                 break;
                             case 6:
-                                a.type = ALLATRO.Protocol.RANK_TYPE.RANK_TYPE_SERVER;
+                                a.type = ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_FRIEND;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(ALLATRO.Protocol.RANK_TYPE), num2);
@@ -260,72 +260,72 @@ public sealed partial class ProtoBufSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt64(id, b);
         ALLATRO.Protocol.GroupType type = a.type;
-        // GROUP_TYPE_NULL is left off the wire entirely. When field 2 is absent the reader does
+        // Private is left off the wire entirely. When field 2 is absent the reader does
         // not touch type, so it keeps the instance's default.
-        if ((type != ALLATRO.Protocol.GroupType.GROUP_TYPE_NULL)) {
+        if ((type != ALLATRO.Protocol.GroupType.Private)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             switch (type)
             {
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_NULL:
+                case ALLATRO.Protocol.GroupType.Private:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_TALK:
+                case ALLATRO.Protocol.GroupType.World:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILD:
+                case ALLATRO.Protocol.GroupType.Group:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_FB:
+                case ALLATRO.Protocol.GroupType.Protect:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_RESTAURENT:
+                case ALLATRO.Protocol.GroupType.Dnfplay:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_CHRISTMAS:
+                case ALLATRO.Protocol.GroupType.Phb:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_SHIELD:
+                case ALLATRO.Protocol.GroupType.Dzbl:
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_IMGPROVE:
+                case ALLATRO.Protocol.GroupType.Chat:
                     ProtoBuf.ProtoWriter.WriteInt32(7, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_CHALLENGE:
+                case ALLATRO.Protocol.GroupType.Lottery:
                     ProtoBuf.ProtoWriter.WriteInt32(8, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILDRAID:
+                case ALLATRO.Protocol.GroupType.UnionFight:
                     ProtoBuf.ProtoWriter.WriteInt32(9, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_PARTYBUFF:
+                case ALLATRO.Protocol.GroupType.Mail:
                     ProtoBuf.ProtoWriter.WriteInt32(10, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_ENHANCE:
+                case ALLATRO.Protocol.GroupType.Bounty:
                     ProtoBuf.ProtoWriter.WriteInt32(11, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_TOWERCLIMB:
+                case ALLATRO.Protocol.GroupType.Ore:
                     ProtoBuf.ProtoWriter.WriteInt32(12, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_DICE:
+                case ALLATRO.Protocol.GroupType.LevelReward:
                     ProtoBuf.ProtoWriter.WriteInt32(13, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_SOULARENA:
+                case ALLATRO.Protocol.GroupType.Rank:
                     ProtoBuf.ProtoWriter.WriteInt32(14, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_ROULETTE:
+                case ALLATRO.Protocol.GroupType.Horse:
                     ProtoBuf.ProtoWriter.WriteInt32(15, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILDFACILITYLV:
+                case ALLATRO.Protocol.GroupType.Examination:
                     ProtoBuf.ProtoWriter.WriteInt32(16, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_ARENASEASON:
+                case ALLATRO.Protocol.GroupType.WTF:
                     ProtoBuf.ProtoWriter.WriteInt32(17, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_ARENASSEASON:
+                case ALLATRO.Protocol.GroupType.Bargain:
                     ProtoBuf.ProtoWriter.WriteInt32(18, b);
                     break;
                 // Numbering jumps from 18 to 100, so values 19 to 99 are not mapped and throw on
                 // both sides. 100 still fits in a single varint byte (0x64).
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_GM:
+                case ALLATRO.Protocol.GroupType.Wan:
                     ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
                 default:
@@ -392,64 +392,64 @@ public sealed partial class ProtoBufSerializer : TypeModel
                         switch (num3)
                         {
                             case 0:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_NULL;
+                                a.type = ALLATRO.Protocol.GroupType.Private;
                                 break;
                             case 1:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_TALK;
+                                a.type = ALLATRO.Protocol.GroupType.World;
                                 break;
                             case 2:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILD;
+                                a.type = ALLATRO.Protocol.GroupType.Group;
                                 break;
                             case 3:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_FB;
+                                a.type = ALLATRO.Protocol.GroupType.Protect;
                                 break;
                             case 4:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_RESTAURENT;
+                                a.type = ALLATRO.Protocol.GroupType.Dnfplay;
                                 break;
                             case 5:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_CHRISTMAS;
+                                a.type = ALLATRO.Protocol.GroupType.Phb;
                                 break;
                             case 6:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_SHIELD;
+                                a.type = ALLATRO.Protocol.GroupType.Dzbl;
                                 break;
                             case 7:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_IMGPROVE;
+                                a.type = ALLATRO.Protocol.GroupType.Chat;
                                 break;
                             case 8:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_CHALLENGE;
+                                a.type = ALLATRO.Protocol.GroupType.Lottery;
                                 break;
                             case 9:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILDRAID;
+                                a.type = ALLATRO.Protocol.GroupType.UnionFight;
                                 break;
                             case 10:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_PARTYBUFF;
+                                a.type = ALLATRO.Protocol.GroupType.Mail;
                                 break;
                             case 11:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_ENHANCE;
+                                a.type = ALLATRO.Protocol.GroupType.Bounty;
                                 break;
                             case 12:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_TOWERCLIMB;
+                                a.type = ALLATRO.Protocol.GroupType.Ore;
                                 break;
                             case 13:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_DICE;
+                                a.type = ALLATRO.Protocol.GroupType.LevelReward;
                                 break;
                             case 14:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_SOULARENA;
+                                a.type = ALLATRO.Protocol.GroupType.Rank;
                                 break;
                             case 15:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_ROULETTE;
+                                a.type = ALLATRO.Protocol.GroupType.Horse;
                                 break;
                             case 16:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILDFACILITYLV;
+                                a.type = ALLATRO.Protocol.GroupType.Examination;
                                 break;
                             case 17:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_ARENASEASON;
+                                a.type = ALLATRO.Protocol.GroupType.WTF;
                                 break;
                             case 18:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_ARENASSEASON;
+                                a.type = ALLATRO.Protocol.GroupType.Bargain;
                                 break;
                             case 100:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_GM;
+                                a.type = ALLATRO.Protocol.GroupType.Wan;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(ALLATRO.Protocol.GroupType), num3);
@@ -590,7 +590,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 
     /// <summary>
     /// Writes GroupTalks in field order: id only when non-zero, then members, then talks, then type
-    /// only when it is not GROUP_TYPE_NULL, then the kept unknown fields.
+    /// only when it is not Private, then the kept unknown fields.
     /// </summary>
     private static void Write(ALLATRO.Protocol.GroupTalks a, ProtoBuf.ProtoWriter b)
     {
@@ -627,70 +627,70 @@ public sealed partial class ProtoBufSerializer : TypeModel
             }
         }
         ALLATRO.Protocol.GroupType type = a.type;
-        if ((type != ALLATRO.Protocol.GroupType.GROUP_TYPE_NULL)) {
+        if ((type != ALLATRO.Protocol.GroupType.Private)) {
             // Field 4 uses the same GroupType wire table as Group field 2. The table appears in
             // four places and all of them must change together.
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             switch (type)
             {
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_NULL:
+                case ALLATRO.Protocol.GroupType.Private:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_TALK:
+                case ALLATRO.Protocol.GroupType.World:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILD:
+                case ALLATRO.Protocol.GroupType.Group:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_FB:
+                case ALLATRO.Protocol.GroupType.Protect:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_RESTAURENT:
+                case ALLATRO.Protocol.GroupType.Dnfplay:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_CHRISTMAS:
+                case ALLATRO.Protocol.GroupType.Phb:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_SHIELD:
+                case ALLATRO.Protocol.GroupType.Dzbl:
                     ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_IMGPROVE:
+                case ALLATRO.Protocol.GroupType.Chat:
                     ProtoBuf.ProtoWriter.WriteInt32(7, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_CHALLENGE:
+                case ALLATRO.Protocol.GroupType.Lottery:
                     ProtoBuf.ProtoWriter.WriteInt32(8, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILDRAID:
+                case ALLATRO.Protocol.GroupType.UnionFight:
                     ProtoBuf.ProtoWriter.WriteInt32(9, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_PARTYBUFF:
+                case ALLATRO.Protocol.GroupType.Mail:
                     ProtoBuf.ProtoWriter.WriteInt32(10, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_ENHANCE:
+                case ALLATRO.Protocol.GroupType.Bounty:
                     ProtoBuf.ProtoWriter.WriteInt32(11, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_TOWERCLIMB:
+                case ALLATRO.Protocol.GroupType.Ore:
                     ProtoBuf.ProtoWriter.WriteInt32(12, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_DICE:
+                case ALLATRO.Protocol.GroupType.LevelReward:
                     ProtoBuf.ProtoWriter.WriteInt32(13, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_SOULARENA:
+                case ALLATRO.Protocol.GroupType.Rank:
                     ProtoBuf.ProtoWriter.WriteInt32(14, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_ROULETTE:
+                case ALLATRO.Protocol.GroupType.Horse:
                     ProtoBuf.ProtoWriter.WriteInt32(15, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILDFACILITYLV:
+                case ALLATRO.Protocol.GroupType.Examination:
                     ProtoBuf.ProtoWriter.WriteInt32(16, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_ARENASEASON:
+                case ALLATRO.Protocol.GroupType.WTF:
                     ProtoBuf.ProtoWriter.WriteInt32(17, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_ARENASSEASON:
+                case ALLATRO.Protocol.GroupType.Bargain:
                     ProtoBuf.ProtoWriter.WriteInt32(18, b);
                     break;
-                case ALLATRO.Protocol.GroupType.GROUP_TYPE_GM:
+                case ALLATRO.Protocol.GroupType.Wan:
                     ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
                 default:
@@ -775,64 +775,64 @@ public sealed partial class ProtoBufSerializer : TypeModel
                         switch (num5)
                         {
                             case 0:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_NULL;
+                                a.type = ALLATRO.Protocol.GroupType.Private;
                                 break;
                             case 1:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_TALK;
+                                a.type = ALLATRO.Protocol.GroupType.World;
                                 break;
                             case 2:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILD;
+                                a.type = ALLATRO.Protocol.GroupType.Group;
                                 break;
                             case 3:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_FB;
+                                a.type = ALLATRO.Protocol.GroupType.Protect;
                                 break;
                             case 4:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_RESTAURENT;
+                                a.type = ALLATRO.Protocol.GroupType.Dnfplay;
                                 break;
                             case 5:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_CHRISTMAS;
+                                a.type = ALLATRO.Protocol.GroupType.Phb;
                                 break;
                             case 6:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_SHIELD;
+                                a.type = ALLATRO.Protocol.GroupType.Dzbl;
                                 break;
                             case 7:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_IMGPROVE;
+                                a.type = ALLATRO.Protocol.GroupType.Chat;
                                 break;
                             case 8:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_CHALLENGE;
+                                a.type = ALLATRO.Protocol.GroupType.Lottery;
                                 break;
                             case 9:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILDRAID;
+                                a.type = ALLATRO.Protocol.GroupType.UnionFight;
                                 break;
                             case 10:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_PARTYBUFF;
+                                a.type = ALLATRO.Protocol.GroupType.Mail;
                                 break;
                             case 11:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_ENHANCE;
+                                a.type = ALLATRO.Protocol.GroupType.Bounty;
                                 break;
                             case 12:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_TOWERCLIMB;
+                                a.type = ALLATRO.Protocol.GroupType.Ore;
                                 break;
                             case 13:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_DICE;
+                                a.type = ALLATRO.Protocol.GroupType.LevelReward;
                                 break;
                             case 14:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_SOULARENA;
+                                a.type = ALLATRO.Protocol.GroupType.Rank;
                                 break;
                             case 15:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_ROULETTE;
+                                a.type = ALLATRO.Protocol.GroupType.Horse;
                                 break;
                             case 16:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_GUILDFACILITYLV;
+                                a.type = ALLATRO.Protocol.GroupType.Examination;
                                 break;
                             case 17:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_ARENASEASON;
+                                a.type = ALLATRO.Protocol.GroupType.WTF;
                                 break;
                             case 18:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_ARENASSEASON;
+                                a.type = ALLATRO.Protocol.GroupType.Bargain;
                                 break;
                             case 100:
-                                a.type = ALLATRO.Protocol.GroupType.GROUP_TYPE_GM;
+                                a.type = ALLATRO.Protocol.GroupType.Wan;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(ALLATRO.Protocol.GroupType), num5);

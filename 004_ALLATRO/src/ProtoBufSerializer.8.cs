@@ -2,7 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ALLATRO;
 using ALLATRO.Protocol;
-using G2.Static;
 public sealed partial class ProtoBufSerializer : TypeModel
 {
 	/// <summary>

@@ -1,5 +1,5 @@
 using ALLATRO.Protocol;
-using ALLATRO.Protocol.OpCode;
+using static ALLATRO.Protocol.OpCode;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -86,7 +86,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 		long num = instance.score;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num, dest);
 		}
 		AllSicBoResult allResult = instance.allResult;
@@ -100,13 +100,13 @@ public sealed partial class ProtoBufSerializer : TypeModel
 		long num2 = instance.lxcj;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num2, dest);
 		}
 		long num3 = instance.xyzbResultId;
 		if (num3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(num3, dest);
 		}
 		// Fields kept from an earlier read that this type does not recognize are written back out,

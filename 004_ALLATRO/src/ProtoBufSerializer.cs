@@ -819,46 +819,46 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // Each MapType member maps explicitly to its wire number. These numbers are shared with
-      // peers and must not change. Lobby is 100, not the next number after 11.
+      // peers and must not change. GroupCenterLobby is 100, not the next number after 11.
       switch (mapid)
       {
-        case global::ALLATRO.Protocol.MapType.Ma_Shan_Ke:
+        case global::ALLATRO.Protocol.MapType.INVALID:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Zhuang_Ma:
+        case global::ALLATRO.Protocol.MapType.City:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Long_Hu:
+        case global::ALLATRO.Protocol.MapType.Field:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Bai_Jia_Le:
+        case global::ALLATRO.Protocol.MapType.PVECenter:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Niu_Niu:
+        case global::ALLATRO.Protocol.MapType.PVPCenter:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Zha_Jin_Hua:
+        case global::ALLATRO.Protocol.MapType.ArenaCenter:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Hong_Bao:
+        case global::ALLATRO.Protocol.MapType.GroupCenter:
           ProtoWriter.WriteInt32(6, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Shai_Zi:
+        case global::ALLATRO.Protocol.MapType.PVE:
           ProtoWriter.WriteInt32(7, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Zi_Duo:
+        case global::ALLATRO.Protocol.MapType.PVP:
           ProtoWriter.WriteInt32(8, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Yao_Yao_Le:
+        case global::ALLATRO.Protocol.MapType.Arena:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Roulette:
+        case global::ALLATRO.Protocol.MapType.Group:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Dragon_Motherland:
+        case global::ALLATRO.Protocol.MapType.GroupLobby:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case global::ALLATRO.Protocol.MapType.Lobby:
+        case global::ALLATRO.Protocol.MapType.GroupCenterLobby:
           ProtoWriter.WriteInt32(100, writer);
           break;
         default:

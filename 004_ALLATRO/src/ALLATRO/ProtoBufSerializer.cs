@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, CA1050, CA1001
-namespace ALLATRO
-{
     using global::System;
 
     public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
@@ -115,26 +113,26 @@ namespace ALLATRO
             // Unlike the other scalar fields in this file, the board type is written even when it
             // holds the enum's default value. Its header is the single byte 0x08, from field 1
             // shifted left 3 with varint wire type 0.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(type)
             {
-                case ALLATRO.Protocol.RANK_TYPE.RANK_SCORE_WEEK:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.RANK_SCORE_WEEK, dest);
+                case ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_WORLD, dest);
                     break;
-                case ALLATRO.Protocol.RANK_TYPE.RANK_CAPTIVE_WEEK:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.RANK_CAPTIVE_WEEK, dest);
+                case ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_FRIEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_FRIEND, dest);
                     break;
-                case ALLATRO.Protocol.RANK_TYPE.RANK_KILL_WEEK:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.RANK_KILL_WEEK, dest);
+                case ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_WORLD, dest);
                     break;
-                case ALLATRO.Protocol.RANK_TYPE.RANK_SCORE_TOTAL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.RANK_SCORE_TOTAL, dest);
+                case ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_FRIEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_FRIEND, dest);
                     break;
-                case ALLATRO.Protocol.RANK_TYPE.RANK_CAPTIVE_TOTAL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.RANK_CAPTIVE_TOTAL, dest);
+                case ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_WORLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_WORLD, dest);
                     break;
-                case ALLATRO.Protocol.RANK_TYPE.RANK_KILL_TOTAL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.RANK_KILL_TOTAL, dest);
+                case ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_FRIEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_FRIEND, dest);
                     break;
                 // A value outside the six known board types throws instead of being written as a
                 // raw number, so the output only ever carries known enum values.
@@ -200,23 +198,23 @@ namespace ALLATRO
                         fieldNumber = source.ReadInt32();
                         switch(fieldNumber)
                         {
-                            case (int)ALLATRO.Protocol.RANK_TYPE.RANK_SCORE_WEEK:
-                                type = ALLATRO.Protocol.RANK_TYPE.RANK_SCORE_WEEK;
+                            case (int)ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_WORLD:
+                                type = ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_WORLD;
                                 break;
-                            case (int)ALLATRO.Protocol.RANK_TYPE.RANK_CAPTIVE_WEEK:
-                                type = ALLATRO.Protocol.RANK_TYPE.RANK_CAPTIVE_WEEK;
+                            case (int)ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_FRIEND:
+                                type = ALLATRO.Protocol.RANK_TYPE.XYZB_RANK_FRIEND;
                                 break;
-                            case (int)ALLATRO.Protocol.RANK_TYPE.RANK_KILL_WEEK:
-                                type = ALLATRO.Protocol.RANK_TYPE.RANK_KILL_WEEK;
+                            case (int)ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_WORLD:
+                                type = ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_WORLD;
                                 break;
-                            case (int)ALLATRO.Protocol.RANK_TYPE.RANK_SCORE_TOTAL:
-                                type = ALLATRO.Protocol.RANK_TYPE.RANK_SCORE_TOTAL;
+                            case (int)ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_FRIEND:
+                                type = ALLATRO.Protocol.RANK_TYPE.SICBO_RANK_FRIEND;
                                 break;
-                            case (int)ALLATRO.Protocol.RANK_TYPE.RANK_CAPTIVE_TOTAL:
-                                type = ALLATRO.Protocol.RANK_TYPE.RANK_CAPTIVE_TOTAL;
+                            case (int)ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_WORLD:
+                                type = ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_WORLD;
                                 break;
-                            case (int)ALLATRO.Protocol.RANK_TYPE.RANK_KILL_TOTAL:
-                                type = ALLATRO.Protocol.RANK_TYPE.RANK_KILL_TOTAL;
+                            case (int)ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_FRIEND:
+                                type = ALLATRO.Protocol.RANK_TYPE.HORSERACE_RANK_FRIEND;
                                 break;
                             // An unknown board number throws, so the instance never holds an
                             // undefined enum value.
@@ -304,7 +302,7 @@ namespace ALLATRO
             {
                 // A chaId such as 300 takes two varint bytes after the 0x08 header. A negative id
                 // always takes ten.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(chaId, dest);
             }
 
@@ -313,7 +311,7 @@ namespace ALLATRO
             // as an explicit false.
             if(chatOpenOrClose)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(chatOpenOrClose, dest);
             }
 
@@ -485,14 +483,14 @@ namespace ALLATRO
             int low = instance.low;
             if((low != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(low, dest);
             }
 
             int up = instance.up;
             if((up != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(up, dest);
             }
 
@@ -628,21 +626,21 @@ namespace ALLATRO
             int goldCount = instance.goldCount;
             if((goldCount != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(goldCount, dest);
             }
 
             bool huafeika = instance.huafeika;
             if(huafeika)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(huafeika, dest);
             }
 
             int chooseCount = instance.chooseCount;
             if((chooseCount != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(chooseCount, dest);
             }
 
@@ -716,42 +714,42 @@ namespace ALLATRO
             long id = instance.id;
             if((id != default(long)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(id, dest);
             }
 
             int sum = instance.sum;
             if((sum != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(sum, dest);
             }
 
             int remaindSum = instance.remaindSum;
             if((remaindSum != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(remaindSum, dest);
             }
 
             int count = instance.count;
             if((count != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(count, dest);
             }
 
             int remaindCount = instance.remaindCount;
             if((remaindCount != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(remaindCount, dest);
             }
 
             long ownerId = instance.ownerId;
             if((ownerId != default(long)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(ownerId, dest);
             }
 
@@ -772,7 +770,7 @@ namespace ALLATRO
             int itemType = instance.itemType;
             if((itemType != default(int)))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(itemType, dest);
             }
 
@@ -891,4 +889,3 @@ namespace ALLATRO
             return instance;
         }
     }
-}

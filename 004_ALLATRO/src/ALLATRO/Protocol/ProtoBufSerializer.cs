@@ -1,5 +1,4 @@
-namespace ALLATRO.Protocol
-{
+using ALLATRO.Protocol;
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
     using System;
@@ -1132,4 +1131,3 @@ namespace ALLATRO.Protocol
         }
 
     }
-}
