@@ -174,7 +174,8 @@ namespace ALLATRO.Protocol {
   }
   
   /// <summary>
-  /// type, count, accountId and map are required: Write always sends fields 1 to 4; only exchangeCount is left out at 0.
+  /// type, count, accountId and map are required: Write always sends fields 1 to 4; only
+  /// exchangeCount is left out at 0.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="ExchangeCoin")]
   public class ExchangeCoin : global::ProtoBuf.IExtensible {
@@ -328,7 +329,8 @@ namespace ALLATRO.Protocol {
   }
   
   /// <summary>
-  /// All members are required: the strings are left out only when null, serverId, isVisitor and type are always sent.
+  /// All members are required: the strings are left out only when null, serverId, isVisitor
+  /// and type are always sent.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="LoginDataMsg")]
   public class LoginDataMsg : global::ProtoBuf.IExtensible {

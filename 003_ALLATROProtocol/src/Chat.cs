@@ -296,7 +296,7 @@ namespace ALLATRO.Protocol {
   }
   
   /// <summary>
-  /// des has no DefaultValue: only a null des is left out, an empty one is sent.
+  /// des is required: only a null des is left out, an empty one is sent.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="PrivateTalk")]
   public class PrivateTalk : global::ProtoBuf.IExtensible {
@@ -514,7 +514,7 @@ namespace ALLATRO.Protocol {
   }
   
   /// <summary>
-  /// des has no DefaultValue: only a null des is left out, an empty one is sent.
+  /// des is required: only a null des is left out, an empty one is sent.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="Talk")]
   public class Talk : global::ProtoBuf.IExtensible {

@@ -95,7 +95,8 @@ namespace ALLATRO.Protocol {
   }
   
   /// <summary>
-  /// A room: its map type, state, entry terms and members. type and state are required and must hold a value the serializer accepts (state has no zero member).
+  /// A room: its map type, state, entry terms and members. type and state are required and
+  /// must hold a value the serializer accepts (state has no zero member).
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="Room")]
   public class Room : global::ProtoBuf.IExtensible {
@@ -281,7 +282,8 @@ namespace ALLATRO.Protocol {
   }
   
   /// <summary>
-  /// One member of a room. Every member but cha is required; type and approveDismiss have no zero member, so both must be set before a RoomMember is written.
+  /// One member of a room. Every member but cha is required; type and approveDismiss have no
+  /// zero member, so both must be set before a RoomMember is written.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="RoomMember")]
   public class RoomMember : global::ProtoBuf.IExtensible {
