@@ -7,14 +7,7 @@ namespace ALLATRO.Tests
     // The contracts used on their own with protobuf-net's runtime model.
     public class ContractTests
     {
-        private static byte[] Write<T>(T value)
-        {
-            using (var stream = new MemoryStream())
-            {
-                ProtoBuf.Serializer.Serialize(stream, value);
-                return stream.ToArray();
-            }
-        }
+        private static byte[] Write(object value) => SerializerTests.Write(ProtoBuf.Meta.RuntimeTypeModel.Default, value);
 
         [Fact]
         public void YaFenSWithItsCharacterComesBackWithTheSameValues()

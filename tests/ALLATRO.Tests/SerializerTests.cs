@@ -25,7 +25,7 @@ namespace ALLATRO.Tests
                 .OrderBy(t => t.FullName, StringComparer.Ordinal)
                 .Select(t => new object[] { t });
 
-        private static byte[] Write(TypeModel model, object value)
+        internal static byte[] Write(TypeModel model, object value)
         {
             using (var stream = new MemoryStream())
             {
