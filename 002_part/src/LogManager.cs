@@ -150,9 +150,7 @@ public class LogManager
 	{
 		if (enable_lognet == true)
 		{
-			// obj is joined to "Net:" and then used as a format string with message as {0}; braces
-			// in obj that do not match one argument make string.Format throw.
-			Debug.Log(string.Format("Net:" + obj, message));
+			Debug.Log("Net:" + obj, message);
 		}
 	}
 	public static void LogAndroid(object obj)
@@ -166,9 +164,7 @@ public class LogManager
 	{
 		if (enable_android == true)
 		{
-			// Same as the net overload: message fills {0} in android_filter_flag + obj, so stray
-			// braces throw.
-			Debug.Log(string.Format(android_filter_flag + obj, message));
+			Debug.Log(android_filter_flag + obj, message);
 		}
 	}
 	/// <summary>

@@ -106,7 +106,7 @@ namespace ALLATRO.Tests
         public void NetAndAndroidPrefixTheirText()
         {
             Assert.Equal("Net:42\n", Run(() => LogManager.LogNet((object)42)));
-            Assert.Equal("Net:seen UnityEngine.Object\n", Run(() => LogManager.LogNet((object)"seen {0}", Context)));
+            Assert.Equal("Net:{\"id\":7}\n", Run(() => LogManager.LogNet((object)"{\"id\":7}", Context)));
             Assert.Equal("android:up\n", Run(() => LogManager.LogAndroid((object)"up")));
 
             string flag = LogManager.android_filter_flag;
@@ -114,7 +114,7 @@ namespace ALLATRO.Tests
             try
             {
                 Assert.Equal("device>up\n", Run(() => LogManager.LogAndroid((object)"up")));
-                Assert.Equal("device>at UnityEngine.Object\n", Run(() => LogManager.LogAndroid("at {0}", Context)));
+                Assert.Equal("device>at {x}\n", Run(() => LogManager.LogAndroid("at {x}", Context)));
             }
             finally
             {
