@@ -36,8 +36,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
             case 24: return Read((ALLATRO.Protocol.GroupTalks) value, source);
             // Keys 25, 26, 38, 39, 43, 49, 50, 67, 78, 79 and 96 go through the helpers below
             // instead of a direct cast, because a null value cannot be unboxed into these types.
-            case 25: return _25(value, source);
-            case 26: return _26(value, source);
+            case 25: return ReadGroupType(value, source);
+            case 26: return ReadHANDLERAPP(value, source);
             case 27: return Read((ALLATRO.Protocol.HeartBeat) value, source);
             case 28: return Read((ALLATRO.Protocol.HorseRaceInfo) value, source);
             case 29: return Read((ALLATRO.Protocol.HorseRaceResult) value, source);
@@ -49,21 +49,21 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
             case 35: return Read((ALLATRO.Protocol.Login) value, source);
             case 36: return Read((ALLATRO.Protocol.LoginDataMsg) value, source);
             case 37: return Read((ALLATRO.Protocol.MapOption) value, source);
-            case 38: return _38(value, source);
-            case 39: return _39(value, source);
+            case 38: return ReadMapType(value, source);
+            case 39: return ReadMEMBERTYPE(value, source);
             case 40: return Read((ALLATRO.Protocol.MsgMessage) value, source);
             case 41: return Read((ALLATRO.Protocol.NoticeOneisOnLine) value, source);
             // OpCode and its nested OpCodes are separate types with separate keys, 42 and 43. A
             // message of one is never read by the other's reader.
             case 42: return Read((ALLATRO.Protocol.OpCode) value, source);
-            case 43: return _43(value, source);
+            case 43: return ReadOpcodes(value, source);
             case 44: return Read((ALLATRO.Protocol.PersonalHorseRaceResult) value, source);
             case 45: return Read((ALLATRO.Protocol.PersonalSicBoResult) value, source);
             case 46: return Read((ALLATRO.Protocol.PersonalSlotsResult) value, source);
             case 47: return Read((ALLATRO.Protocol.PersonalXyzbResult) value, source);
             case 48: return Read((ALLATRO.Protocol.PrivateTalk) value, source);
-            case 49: return _49(value, source);
-            case 50: return _50(value, source);
+            case 49: return ReadProtoError(value, source);
+            case 50: return ReadRANK_TYPE(value, source);
             case 51: return Read((ALLATRO.Protocol.RankRecord) value, source);
             case 52: return Read((ALLATRO.Protocol.RankRecords) value, source);
             case 53: return Read((ALLATRO.Protocol.RealTimeChat) value, source);
@@ -80,7 +80,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
             case 64: return Read((ALLATRO.Protocol.Room) value, source);
             case 65: return Read((ALLATRO.Protocol.RoomBossCoin) value, source);
             case 66: return Read((ALLATRO.Protocol.RoomDismiss) value, source);
-            case 67: return _67(value, source);
+            case 67: return ReadROOMENDRESON(value, source);
             case 68: return Read((ALLATRO.Protocol.RoomInfo) value, source);
             case 69: return Read((ALLATRO.Protocol.RoomInviteMsg) value, source);
             case 70: return Read((ALLATRO.Protocol.RoomMember) value, source);
@@ -91,8 +91,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
             case 75: return Read((ALLATRO.Protocol.RoomResult) value, source);
             case 76: return Read((ALLATRO.Protocol.Rooms) value, source);
             case 77: return Read((ALLATRO.Protocol.RoomSetWifi) value, source);
-            case 78: return _78(value, source);
-            case 79: return _79(value, source);
+            case 78: return ReadROOMSTATE(value, source);
+            case 79: return ReadROOMTYPE(value, source);
             case 80: return Read((ALLATRO.Protocol.SendTalkMsg) value, source);
             case 81: return Read((ALLATRO.Protocol.SingleSicBoResult) value, source);
             case 82: return Read((ALLATRO.Protocol.SingleXyzbResult) value, source);
@@ -109,7 +109,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
             case 93: return Read((ALLATRO.Protocol.Talk) value, source);
             case 94: return Read((ALLATRO.Protocol.TCollision) value, source);
             case 95: return Read((ALLATRO.Protocol.Term) value, source);
-            case 96: return _96(value, source);
+            case 96: return ReadTERMTYPE(value, source);
             case 97: return Read((ALLATRO.Protocol.TFireArtillery) value, source);
             case 98: return Read((ALLATRO.Protocol.Transmit) value, source);
             case 99: return Read((ALLATRO.Protocol.TypeYaFenS) value, source);
@@ -129,50 +129,50 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
     /// null when there is no existing value to read into. Unboxing null into a value type throws
     /// NullReferenceException, so the null case starts from default(T) instead.
     /// </summary>
-    internal static object _25(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadGroupType(object value, ProtoBuf.ProtoReader source) {
         // A boxed value of a different type throws InvalidCastException here; it is not converted.
         if (value != null) return Read((ALLATRO.Protocol.GroupType) value, source);
         // default(T) for an enum is the numeric value 0, whether or not a named member has that
         // value.
         return Read(default(ALLATRO.Protocol.GroupType), source);
     }
-    internal static object _26(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadHANDLERAPP(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.HANDLERAPP) value, source);
         return Read(default(ALLATRO.Protocol.HANDLERAPP), source);
     }
-    internal static object _38(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadMapType(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.MapType) value, source);
         return Read(default(ALLATRO.Protocol.MapType), source);
     }
-    internal static object _39(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadMEMBERTYPE(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.MEMBERTYPE) value, source);
         return Read(default(ALLATRO.Protocol.MEMBERTYPE), source);
     }
-    internal static object _43(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadOpcodes(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.OpCode.Opcodes) value, source);
         return Read(default(ALLATRO.Protocol.OpCode.Opcodes), source);
     }
-    internal static object _49(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadProtoError(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.ProtoError) value, source);
         return Read(default(ALLATRO.Protocol.ProtoError), source);
     }
-    internal static object _50(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadRANK_TYPE(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.RANK_TYPE) value, source);
         return Read(default(ALLATRO.Protocol.RANK_TYPE), source);
     }
-    internal static object _67(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadROOMENDRESON(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.ROOMENDRESON) value, source);
         return Read(default(ALLATRO.Protocol.ROOMENDRESON), source);
     }
-    internal static object _78(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadROOMSTATE(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.ROOMSTATE) value, source);
         return Read(default(ALLATRO.Protocol.ROOMSTATE), source);
     }
-    internal static object _79(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadROOMTYPE(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.ROOMTYPE) value, source);
         return Read(default(ALLATRO.Protocol.ROOMTYPE), source);
     }
-    internal static object _96(object value, ProtoBuf.ProtoReader source) {
+    internal static object ReadTERMTYPE(object value, ProtoBuf.ProtoReader source) {
         if (value != null) return Read((ALLATRO.Protocol.TERMTYPE) value, source);
         return Read(default(ALLATRO.Protocol.TERMTYPE), source);
     }
@@ -233,7 +233,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel {
         knownTypes.Add(typeof(ALLATRO.Protocol.NoticeOneisOnLine), 41);
         knownTypes.Add(typeof(ALLATRO.Protocol.OpCode), 42);
         // The nested type is registered on its own. The containing OpCode does not cover it, and
-        // it needs the key 43 that Deserialize routes to _43.
+        // it needs the key 43 that Deserialize routes to ReadOpcodes.
         knownTypes.Add(typeof(ALLATRO.Protocol.OpCode.Opcodes), 43);
         knownTypes.Add(typeof(ALLATRO.Protocol.PersonalHorseRaceResult), 44);
         knownTypes.Add(typeof(ALLATRO.Protocol.PersonalSicBoResult), 45);
