@@ -21,7 +21,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                         // with the reader before any of its fields are read.
                         if (result == null) {
                             global::ALLATRO.Protocol.HorseRaceSysInfo val = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)val, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             result = val;
                         }
                         // Values are appended to this list and never replace it. Entries already
@@ -34,9 +34,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                         // Field 1 is a repeated int32 and is accepted in both encodings. Wire type
                         // 2 is the packed form: one length-prefixed block of varints, read until
                         // the block is used up.
-                        if (source.WireType == (global::ProtoBuf.WireType)2) {
+                        if (source.WireType == global::ProtoBuf.WireType.String) {
                             global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue((global::ProtoBuf.WireType)0, source)) {
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                                 val2.Add(source.ReadInt32());
                             }
                             global::ProtoBuf.ProtoReader.EndSubItem(val3, source);
@@ -60,7 +60,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 2: {
                     if (result == null) {
                         global::ALLATRO.Protocol.HorseRaceSysInfo val4 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val4, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
                         result = val4;
                     }
                     long num4 = source.ReadInt64();
@@ -70,7 +70,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 3: {
                     if (result == null) {
                         global::ALLATRO.Protocol.HorseRaceSysInfo val5 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val5, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val5, source);
                         result = val5;
                     }
                     long num5 = source.ReadInt64();
@@ -80,7 +80,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 4: {
                     if (result == null) {
                         global::ALLATRO.Protocol.HorseRaceSysInfo val6 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val6, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val6, source);
                         result = val6;
                     }
                     long num6 = source.ReadInt64();
@@ -90,7 +90,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 5: {
                     if (result == null) {
                         global::ALLATRO.Protocol.HorseRaceSysInfo val7 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val7, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val7, source);
                         result = val7;
                     }
                     long num7 = source.ReadInt64();
@@ -100,7 +100,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 6: {
                     if (result == null) {
                         global::ALLATRO.Protocol.HorseRaceSysInfo val8 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val8, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val8, source);
                         result = val8;
                     }
                     long num8 = source.ReadInt64();
@@ -110,7 +110,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 7: {
                     if (result == null) {
                         global::ALLATRO.Protocol.HorseRaceSysInfo val9 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val9, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val9, source);
                         result = val9;
                     }
                     long num9 = source.ReadInt64();
@@ -120,7 +120,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 8: {
                     if (result == null) {
                         global::ALLATRO.Protocol.HorseRaceSysInfo val10 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val10, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val10, source);
                         result = val10;
                     }
                     long id = source.ReadInt64();
@@ -132,10 +132,10 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 default: {
                     if (result == null) {
                         global::ALLATRO.Protocol.HorseRaceSysInfo val11 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val11, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val11, source);
                         result = val11;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                    source.AppendExtensionData(result);
                     break;
                 }
             }
@@ -144,7 +144,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         // instance with default members.
         if (result == null) {
             global::ALLATRO.Protocol.HorseRaceSysInfo val12 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object)val12, source);
+            global::ProtoBuf.ProtoReader.NoteObject(val12, source);
             result = val12;
         }
         return result;
@@ -155,36 +155,36 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// here would be written and anything a subtype adds would be lost.
     /// </summary>
     private static void Write(ALLATRO.Protocol.IDMessage obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != typeof(global::ALLATRO.Protocol.IDMessage)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.IDMessage), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ALLATRO.Protocol.IDMessage)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.IDMessage), obj.GetType());
         }
         // Field 1 is written even when id is 0, so the reader always receives an explicit id.
         long id = obj.id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(id, dest);
         // index, count and groupId are left out when they are 0. A reader that merges into an
         // existing object therefore keeps that object's old value for them and does not reset them
         // to 0.
         long num = obj.index;
         if (num != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         }
 
         int num2 = obj.count;
         if (num2 != 0) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
 
         long num3 = obj.groupId;
         if (num3 != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
         }
 
         // Re-emits the unknown fields captured on read. They come after the known fields.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -199,7 +199,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         if (result == null) {
                             global::ALLATRO.Protocol.IDMessage val = new global::ALLATRO.Protocol.IDMessage();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)val, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
                             result = val;
                         }
                         long num4 = source.ReadInt64();
@@ -209,7 +209,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 2: {
                     if (result == null) {
                         global::ALLATRO.Protocol.IDMessage val2 = new global::ALLATRO.Protocol.IDMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val2, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
                         result = val2;
                     }
                     long num5 = source.ReadInt64();
@@ -219,7 +219,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 3: {
                     if (result == null) {
                         global::ALLATRO.Protocol.IDMessage val3 = new global::ALLATRO.Protocol.IDMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val3, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val3, source);
                         result = val3;
                     }
                     int num3 = source.ReadInt32();
@@ -229,7 +229,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 4: {
                     if (result == null) {
                         global::ALLATRO.Protocol.IDMessage val4 = new global::ALLATRO.Protocol.IDMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val4, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
                         result = val4;
                     }
                     long num6 = source.ReadInt64();
@@ -239,10 +239,10 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 default: {
                     if (result == null) {
                         global::ALLATRO.Protocol.IDMessage val5 = new global::ALLATRO.Protocol.IDMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val5, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val5, source);
                         result = val5;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                    source.AppendExtensionData(result);
                     break;
                 }
             }
@@ -250,24 +250,24 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         // An empty message still returns a fresh instance and never null.
         if (result == null) {
             global::ALLATRO.Protocol.IDMessage val6 = new global::ALLATRO.Protocol.IDMessage();
-            global::ProtoBuf.ProtoReader.NoteObject((object)val6, source);
+            global::ProtoBuf.ProtoReader.NoteObject(val6, source);
             result = val6;
         }
         return result;
     }
 
     private static void Write(ALLATRO.Protocol.KickedOff obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != typeof(global::ALLATRO.Protocol.KickedOff)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.KickedOff), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ALLATRO.Protocol.KickedOff)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.KickedOff), obj.GetType());
         }
         // A null message is not written at all, so the reader leaves its own message member
         // unchanged.
         string message = obj.message;
         if (message != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -281,7 +281,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1: {
                     if (result == null) {
                         global::ALLATRO.Protocol.KickedOff val = new global::ALLATRO.Protocol.KickedOff();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
                         result = val;
                     }
                     string s = source.ReadString();
@@ -294,17 +294,17 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 default: {
                     if (result == null) {
                         global::ALLATRO.Protocol.KickedOff val2 = new global::ALLATRO.Protocol.KickedOff();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val2, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
                         result = val2;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                    source.AppendExtensionData(result);
                     break;
                 }
             }
         }
         if (result == null) {
             global::ALLATRO.Protocol.KickedOff val3 = new global::ALLATRO.Protocol.KickedOff();
-            global::ProtoBuf.ProtoReader.NoteObject((object)val3, source);
+            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
             result = val3;
         }
         return result;
@@ -315,30 +315,30 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// object therefore overwrites every member, unlike the types that leave out zero values.
     /// </summary>
     private static void Write(ALLATRO.Protocol.LineAndLight obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != typeof(global::ALLATRO.Protocol.LineAndLight)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.LineAndLight), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ALLATRO.Protocol.LineAndLight)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.LineAndLight), obj.GetType());
         }
         int lineID = obj.lineID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(lineID, dest);
         int light = obj.light;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(light, dest);
         int allLight = obj.allLight;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(allLight, dest);
         int meta = obj.meta;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(meta, dest);
         int freeNum = obj.freeNum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(freeNum, dest);
         // preTu is the only int64 field in this message. The reader must match it with ReadInt64
         // on field 6.
         long num = obj.preTu;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -352,7 +352,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LineAndLight val = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
                         result = val;
                     }
                     int num3 = source.ReadInt32();
@@ -362,7 +362,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 2: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LineAndLight val2 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val2, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
                         result = val2;
                     }
                     int num4 = source.ReadInt32();
@@ -372,7 +372,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 3: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LineAndLight val3 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val3, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val3, source);
                         result = val3;
                     }
                     int num5 = source.ReadInt32();
@@ -382,7 +382,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 4: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LineAndLight val4 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val4, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
                         result = val4;
                     }
                     int num6 = source.ReadInt32();
@@ -392,7 +392,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 5: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LineAndLight val5 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val5, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val5, source);
                         result = val5;
                     }
                     int num7 = source.ReadInt32();
@@ -402,7 +402,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 6: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LineAndLight val6 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val6, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val6, source);
                         result = val6;
                     }
                     long num8 = source.ReadInt64();
@@ -412,17 +412,17 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 default: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LineAndLight val7 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val7, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val7, source);
                         result = val7;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                    source.AppendExtensionData(result);
                     break;
                 }
             }
         }
         if (result == null) {
             global::ALLATRO.Protocol.LineAndLight val8 = new global::ALLATRO.Protocol.LineAndLight();
-            global::ProtoBuf.ProtoReader.NoteObject((object)val8, source);
+            global::ProtoBuf.ProtoReader.NoteObject(val8, source);
             result = val8;
         }
         return result;
@@ -433,15 +433,15 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// into an object whose isExits is already true leaves it true.
     /// </summary>
     private static void Write(ALLATRO.Protocol.Login obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != typeof(global::ALLATRO.Protocol.Login)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.Login), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ALLATRO.Protocol.Login)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.Login), obj.GetType());
         }
         bool isExits = obj.isExits;
         if (isExits) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(isExits, dest);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -454,7 +454,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1: {
                     if (result == null) {
                         global::ALLATRO.Protocol.Login val = new global::ALLATRO.Protocol.Login();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
                         result = val;
                     }
                     bool isExits = source.ReadBoolean();
@@ -464,17 +464,17 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 default: {
                     if (result == null) {
                         global::ALLATRO.Protocol.Login val2 = new global::ALLATRO.Protocol.Login();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val2, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
                         result = val2;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                    source.AppendExtensionData(result);
                     break;
                 }
             }
         }
         if (result == null) {
             global::ALLATRO.Protocol.Login val3 = new global::ALLATRO.Protocol.Login();
-            global::ProtoBuf.ProtoReader.NoteObject((object)val3, source);
+            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
             result = val3;
         }
         return result;
@@ -486,43 +486,43 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// 0 or false.
     /// </summary>
     private static void Write(ALLATRO.Protocol.LoginDataMsg obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != typeof(global::ALLATRO.Protocol.LoginDataMsg)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.LoginDataMsg), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ALLATRO.Protocol.LoginDataMsg)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.LoginDataMsg), obj.GetType());
         }
         string account = obj.account;
         if (account != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(account, dest);
         }
 
         string password = obj.password;
         if (password != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(password, dest);
         }
 
         int serverId = obj.serverId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(serverId, dest);
         string platform = obj.platform;
         if (platform != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, (global::ProtoBuf.WireType)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(platform, dest);
         }
 
         bool isVisitor = obj.isVisitor;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(isVisitor, dest);
         int type = obj.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         string version = obj.version;
         if (version != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, (global::ProtoBuf.WireType)2, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(version, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -536,7 +536,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LoginDataMsg val = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
                         result = val;
                     }
 
@@ -549,7 +549,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 2: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LoginDataMsg val2 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val2, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
                         result = val2;
                     }
                     string s2 = source.ReadString();
@@ -561,7 +561,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 3: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LoginDataMsg val3 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val3, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val3, source);
                         result = val3;
                     }
                     int num3 = source.ReadInt32();
@@ -571,7 +571,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 4: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LoginDataMsg val4 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val4, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
                         result = val4;
                     }
                     string s3 = source.ReadString();
@@ -583,7 +583,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 5: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LoginDataMsg val5 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val5, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val5, source);
                         result = val5;
                     }
                     // Field 5 is read as a varint boolean, matching the unconditional WriteBoolean
@@ -595,7 +595,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 6: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LoginDataMsg val6 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val6, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val6, source);
                         result = val6;
                     }
                     int num4 = source.ReadInt32();
@@ -605,7 +605,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 7: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LoginDataMsg val7 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val7, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val7, source);
                         result = val7;
                     }
                     string s4 = source.ReadString();
@@ -617,17 +617,17 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 default: {
                     if (result == null) {
                         global::ALLATRO.Protocol.LoginDataMsg val8 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val8, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val8, source);
                         result = val8;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                    source.AppendExtensionData(result);
                     break;
                 }
             }
         }
         if (result == null) {
             global::ALLATRO.Protocol.LoginDataMsg val9 = new global::ALLATRO.Protocol.LoginDataMsg();
-            global::ProtoBuf.ProtoReader.NoteObject((object)val9, source);
+            global::ProtoBuf.ProtoReader.NoteObject(val9, source);
             result = val9;
         }
         return result;
@@ -638,12 +638,12 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// is always written, including the enum's zero value.
     /// </summary>
     private static void Write(ALLATRO.Protocol.MapOption obj, global::ProtoBuf.ProtoWriter dest) {
-        if ((object)((object)obj).GetType() != typeof(global::ALLATRO.Protocol.MapOption)) {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.MapOption), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ALLATRO.Protocol.MapOption)) {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.MapOption), obj.GetType());
         }
         long chaId = obj.chaId;
         if (chaId != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(chaId, dest);
         }
 
@@ -653,7 +653,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         // ArenaCenter→5, GroupCenter→6, PVE→7, PVP→8, Arena→9, Group→10, GroupLobby→11,
         // GroupCenterLobby→100.
         global::ALLATRO.Protocol.MapType mapId = obj.mapId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ALLATRO.Protocol.MapType val = mapId;
         if (val != 0) {
             if (val != global::ALLATRO.Protocol.MapType.Field) {
@@ -670,7 +670,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                                                         if (val != global::ALLATRO.Protocol.MapType.City) {
                                                             // A value outside the table, such as an arbitrary
                                                             // integer cast to MapType, makes the write throw.
-                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                                                         }
                                                         else {
                                                             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -727,11 +727,11 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
 
         long groupId = obj.groupId;
         if (groupId != 0L) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, (global::ProtoBuf.WireType)0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(groupId, dest);
         }
 
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::ALLATRO.Protocol.MapOption Read(global::ALLATRO.Protocol.MapOption result, global::ProtoBuf.ProtoReader source) {
@@ -744,7 +744,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 1: {
                     if (result == null) {
                         global::ALLATRO.Protocol.MapOption val = new global::ALLATRO.Protocol.MapOption();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
                         result = val;
                     }
                     long chaId = source.ReadInt64();
@@ -754,7 +754,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 2: {
                     if (result == null) {
                         global::ALLATRO.Protocol.MapOption val2 = new global::ALLATRO.Protocol.MapOption();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val2, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
                         result = val2;
                     }
                     // This is the inverse of the table in Write: wire 100 becomes GroupCenterLobby
@@ -833,7 +833,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 case 3: {
                     if (result == null) {
                         global::ALLATRO.Protocol.MapOption val3 = new global::ALLATRO.Protocol.MapOption();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val3, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val3, source);
                         result = val3;
                     }
                     long groupId = source.ReadInt64();
@@ -843,17 +843,17 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 default: {
                     if (result == null) {
                         global::ALLATRO.Protocol.MapOption val4 = new global::ALLATRO.Protocol.MapOption();
-                        global::ProtoBuf.ProtoReader.NoteObject((object)val4, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
                         result = val4;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)result);
+                    source.AppendExtensionData(result);
                     break;
                 }
             }
         }
         if (result == null) {
             global::ALLATRO.Protocol.MapOption val5 = new global::ALLATRO.Protocol.MapOption();
-            global::ProtoBuf.ProtoReader.NoteObject((object)val5, source);
+            global::ProtoBuf.ProtoReader.NoteObject(val5, source);
             result = val5;
         }
         return result;
@@ -864,7 +864,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// change to one table has to be made in the other and in both readers as well.
     /// </summary>
     private static void Write(ALLATRO.Protocol.MapType val, global::ProtoBuf.ProtoWriter dest) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         if (val != 0) {
             if (val != global::ALLATRO.Protocol.MapType.Field) {
                 if (val != global::ALLATRO.Protocol.MapType.PVECenter) {
@@ -878,7 +878,7 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                                                 if (val != global::ALLATRO.Protocol.MapType.GroupLobby) {
                                                     if (val != global::ALLATRO.Protocol.MapType.GroupCenterLobby) {
                                                         if (val != global::ALLATRO.Protocol.MapType.City) {
-                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+                                                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                                                         }
                                                         else {
                                                             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);

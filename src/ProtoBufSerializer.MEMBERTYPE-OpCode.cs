@@ -12,31 +12,31 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
         switch(enumValue)
         {
             case global::ALLATRO.Protocol.MEMBERTYPE.NONE:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)1), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writeState);
                 break;
             case global::ALLATRO.Protocol.MEMBERTYPE.SALES:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)2), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writeState);
                 break;
             case global::ALLATRO.Protocol.MEMBERTYPE.SALES_MANAGER:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)3), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writeState);
                 break;
             case global::ALLATRO.Protocol.MEMBERTYPE.SALES_VICE_LEADER:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)4), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writeState);
                 break;
             case global::ALLATRO.Protocol.MEMBERTYPE.SALES_LEADER:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)5), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writeState);
                 break;
             case global::ALLATRO.Protocol.MEMBERTYPE.SALES_MANAGE:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)6), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(6, writeState);
                 break;
             case global::ALLATRO.Protocol.MEMBERTYPE.SALES_ADMINISTRATOR:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)7), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(7, writeState);
                 break;
             case global::ALLATRO.Protocol.MEMBERTYPE.SALES_MANAGE_CORPORATION:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)8), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(8, writeState);
                 break;
             case global::ALLATRO.Protocol.MEMBERTYPE.SALES_SUPREME_GODDESS:
-                ProtoBuf.ProtoWriter.WriteInt32(((System.Int32)9), writeState);
+                ProtoBuf.ProtoWriter.WriteInt32(9, writeState);
                 break;
             // Any value outside the nine named members, such as a cast integer, is rejected rather
             // than written.

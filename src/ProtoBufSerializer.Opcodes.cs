@@ -14,7 +14,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 		// The header must be written before the value, because the value that follows is read back
 		// as field 1 with wire type 0 (varint). If the header were dropped or written after the
 		// value, a reader would misparse every byte that follows.
-		ProtoWriter.WriteFieldHeader(1, 0, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// The cast to int is what the cases match on, so each case label has to equal the enum
 		// member's numeric value. If a member is renumbered without updating its case, that value
 		// falls through to the default and throws.

@@ -16,8 +16,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.PersonalSicBoResult), obj.GetType());
         }
         ALLATRO.Protocol.XyzbResult result = obj.result;
-        bool resultIsNull = (object)result == null;
-        if (!resultIsNull)
+        if (result != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // StartSubItem reserves room for the length prefix, and EndSubItem fills it in once
@@ -45,8 +44,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
             ProtoWriter.WriteInt64(score, writer);
         }
         ALLATRO.Protocol.AllSicBoResult allResult = obj.allResult;
-        bool allResultIsNull = (object)allResult == null;
-        if (!allResultIsNull)
+        if (allResult != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             token = ProtoWriter.StartSubItem(allResult, writer);
@@ -158,8 +156,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.PersonalSlotsResult), obj.GetType());
         }
         ALLATRO.Protocol.SlotsResult result = obj.result;
-        bool resultIsNull = (object)result == null;
-        if (!resultIsNull)
+        if (result != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             SubItemToken token = ProtoWriter.StartSubItem(result, writer);
@@ -261,8 +258,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // field 3 differs in type. The two messages share the same field numbers, but their field
         // 3 payloads are not interchangeable.
         ALLATRO.Protocol.XyzbResult result = obj.result;
-        bool resultIsNull = (object)result == null;
-        if (!resultIsNull)
+        if (result != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             token = ProtoWriter.StartSubItem(result, writer);
@@ -277,8 +273,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
             ProtoWriter.WriteInt64(score, writer);
         }
         ALLATRO.Protocol.AllXyzbResult allResult = obj.allResult;
-        bool allResultIsNull = (object)allResult == null;
-        if (!allResultIsNull)
+        if (allResult != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             token = ProtoWriter.StartSubItem(allResult, writer);

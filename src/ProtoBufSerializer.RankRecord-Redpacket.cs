@@ -108,7 +108,7 @@
         {
             // Only the exact type is accepted. A subclass would have members this writer knows
             // nothing about, and they would be dropped without notice.
-            if((object)instance.GetType() != (object)typeof(ALLATRO.Protocol.RankRecords)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RankRecords), instance.GetType());
+            if(instance.GetType() != typeof(ALLATRO.Protocol.RankRecords)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RankRecords), instance.GetType());
             ALLATRO.Protocol.RANK_TYPE type = instance.type;
             // Unlike the other scalar fields in this file, the board type is written even when it
             // holds the enum's default value. Its header is the single byte 0x08, from field 1
@@ -296,7 +296,7 @@
         /// </summary>
         private static void Write(ALLATRO.Protocol.RealTimeChat instance, ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(ALLATRO.Protocol.RealTimeChat)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RealTimeChat), instance.GetType());
+            if(instance.GetType() != typeof(ALLATRO.Protocol.RealTimeChat)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RealTimeChat), instance.GetType());
             long chaId = instance.chaId;
             if((chaId != default(long)))
             {
@@ -369,7 +369,7 @@
         /// </summary>
         private static void Write(ALLATRO.Protocol.ReceiveMsgs instance, ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(ALLATRO.Protocol.ReceiveMsgs)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.ReceiveMsgs), instance.GetType());
+            if(instance.GetType() != typeof(ALLATRO.Protocol.ReceiveMsgs)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.ReceiveMsgs), instance.GetType());
             System.Collections.Generic.List<ALLATRO.Protocol.Character> chs = instance.chs;
             if(chs != null)
             {
@@ -479,7 +479,7 @@
         /// </summary>
         private static void Write(ALLATRO.Protocol.RedCardCfg instance, ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(ALLATRO.Protocol.RedCardCfg)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RedCardCfg), instance.GetType());
+            if(instance.GetType() != typeof(ALLATRO.Protocol.RedCardCfg)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RedCardCfg), instance.GetType());
             int low = instance.low;
             if((low != default(int)))
             {
@@ -548,7 +548,7 @@
         /// </summary>
         private static void Write(ALLATRO.Protocol.RedCardCfgs instance, ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(ALLATRO.Protocol.RedCardCfgs)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RedCardCfgs), instance.GetType());
+            if(instance.GetType() != typeof(ALLATRO.Protocol.RedCardCfgs)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RedCardCfgs), instance.GetType());
             System.Collections.Generic.List<ALLATRO.Protocol.RedCardCfg> cfgs = instance.cfgs;
             if(cfgs != null)
             {
@@ -622,7 +622,7 @@
         /// </summary>
         private static void Write(ALLATRO.Protocol.RedCardConvert instance, ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(ALLATRO.Protocol.RedCardConvert)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RedCardConvert), instance.GetType());
+            if(instance.GetType() != typeof(ALLATRO.Protocol.RedCardConvert)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.RedCardConvert), instance.GetType());
             int goldCount = instance.goldCount;
             if((goldCount != default(int)))
             {
@@ -708,7 +708,7 @@
         /// </summary>
         private static void Write(ALLATRO.Protocol.Redpacket instance, ProtoBuf.ProtoWriter dest)
         {
-            if((object)instance.GetType() != (object)typeof(ALLATRO.Protocol.Redpacket)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.Redpacket), instance.GetType());
+            if(instance.GetType() != typeof(ALLATRO.Protocol.Redpacket)) ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.Redpacket), instance.GetType());
             // Zero-valued scalars here are omitted. A packet whose id is 0 therefore writes no id
             // field at all.
             long id = instance.id;

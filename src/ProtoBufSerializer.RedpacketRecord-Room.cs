@@ -29,7 +29,7 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		long val5 = obj.robberTime;
 		// Zero is omitted, so on reading the field is absent and the target keeps whatever value
 		// it already had.
-		if (val5 != ((long)0)) {
+		if (val5 != 0L) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val5, writer);
 		}
@@ -45,7 +45,7 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		double val11 = obj.distance;
 		// Zero is not written, and because -0.0 == 0.0 in C#, negative zero is dropped too, while
 		// NaN compares unequal to 0 and is written.
-		if (val11 != ((double)0)) {
+		if (val11 != 0.0) {
 			ProtoWriter.WriteFieldHeader(7, WireType.Fixed64, writer);
 			ProtoWriter.WriteDouble(val11, writer);
 		}
@@ -219,12 +219,12 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		ProtoWriter.WriteInt32(val1, writer);
 		int val2 = obj.rtype;
 		// rtype and ridx are omitted at zero, while gid above is always written.
-		if (val2 != ((int)0)) {
+		if (val2 != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val2, writer);
 		}
 		int val3 = obj.ridx;
-		if (val3 != ((int)0)) {
+		if (val3 != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val3, writer);
 		}
@@ -299,43 +299,43 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		// the Room writer; a new enum member needs a case in all three or it throws.
 		switch (((int)val1)) {
 			case 0:
-				ProtoWriter.WriteInt32(((int)0), writer);
+				ProtoWriter.WriteInt32(0, writer);
 				break;
 			case 1:
-				ProtoWriter.WriteInt32(((int)1), writer);
+				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case 2:
-				ProtoWriter.WriteInt32(((int)2), writer);
+				ProtoWriter.WriteInt32(2, writer);
 				break;
 			case 3:
-				ProtoWriter.WriteInt32(((int)3), writer);
+				ProtoWriter.WriteInt32(3, writer);
 				break;
 			case 4:
-				ProtoWriter.WriteInt32(((int)4), writer);
+				ProtoWriter.WriteInt32(4, writer);
 				break;
 			case 5:
-				ProtoWriter.WriteInt32(((int)5), writer);
+				ProtoWriter.WriteInt32(5, writer);
 				break;
 			case 6:
-				ProtoWriter.WriteInt32(((int)6), writer);
+				ProtoWriter.WriteInt32(6, writer);
 				break;
 			case 7:
-				ProtoWriter.WriteInt32(((int)7), writer);
+				ProtoWriter.WriteInt32(7, writer);
 				break;
 			case 8:
-				ProtoWriter.WriteInt32(((int)8), writer);
+				ProtoWriter.WriteInt32(8, writer);
 				break;
 			case 9:
-				ProtoWriter.WriteInt32(((int)9), writer);
+				ProtoWriter.WriteInt32(9, writer);
 				break;
 			case 10:
-				ProtoWriter.WriteInt32(((int)10), writer);
+				ProtoWriter.WriteInt32(10, writer);
 				break;
 			case 11:
-				ProtoWriter.WriteInt32(((int)11), writer);
+				ProtoWriter.WriteInt32(11, writer);
 				break;
 			case 100:
-				ProtoWriter.WriteInt32(((int)100), writer);
+				ProtoWriter.WriteInt32(100, writer);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(writer, val1);
@@ -569,43 +569,43 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		switch (((int)val15)) {
 			case 0:
-				ProtoWriter.WriteInt32(((int)0), writer);
+				ProtoWriter.WriteInt32(0, writer);
 				break;
 			case 1:
-				ProtoWriter.WriteInt32(((int)1), writer);
+				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case 2:
-				ProtoWriter.WriteInt32(((int)2), writer);
+				ProtoWriter.WriteInt32(2, writer);
 				break;
 			case 3:
-				ProtoWriter.WriteInt32(((int)3), writer);
+				ProtoWriter.WriteInt32(3, writer);
 				break;
 			case 4:
-				ProtoWriter.WriteInt32(((int)4), writer);
+				ProtoWriter.WriteInt32(4, writer);
 				break;
 			case 5:
-				ProtoWriter.WriteInt32(((int)5), writer);
+				ProtoWriter.WriteInt32(5, writer);
 				break;
 			case 6:
-				ProtoWriter.WriteInt32(((int)6), writer);
+				ProtoWriter.WriteInt32(6, writer);
 				break;
 			case 7:
-				ProtoWriter.WriteInt32(((int)7), writer);
+				ProtoWriter.WriteInt32(7, writer);
 				break;
 			case 8:
-				ProtoWriter.WriteInt32(((int)8), writer);
+				ProtoWriter.WriteInt32(8, writer);
 				break;
 			case 9:
-				ProtoWriter.WriteInt32(((int)9), writer);
+				ProtoWriter.WriteInt32(9, writer);
 				break;
 			case 10:
-				ProtoWriter.WriteInt32(((int)10), writer);
+				ProtoWriter.WriteInt32(10, writer);
 				break;
 			case 11:
-				ProtoWriter.WriteInt32(((int)11), writer);
+				ProtoWriter.WriteInt32(11, writer);
 				break;
 			case 100:
-				ProtoWriter.WriteInt32(((int)100), writer);
+				ProtoWriter.WriteInt32(100, writer);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(writer, val15);
@@ -621,22 +621,22 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		// of those values before a Room is written.
 		switch (((int)val25)) {
 			case 1:
-				ProtoWriter.WriteInt32(((int)1), writer);
+				ProtoWriter.WriteInt32(1, writer);
 				break;
 			case 2:
-				ProtoWriter.WriteInt32(((int)2), writer);
+				ProtoWriter.WriteInt32(2, writer);
 				break;
 			case 3:
-				ProtoWriter.WriteInt32(((int)3), writer);
+				ProtoWriter.WriteInt32(3, writer);
 				break;
 			case 4:
-				ProtoWriter.WriteInt32(((int)4), writer);
+				ProtoWriter.WriteInt32(4, writer);
 				break;
 			case 5:
-				ProtoWriter.WriteInt32(((int)5), writer);
+				ProtoWriter.WriteInt32(5, writer);
 				break;
 			case 6:
-				ProtoWriter.WriteInt32(((int)6), writer);
+				ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
 				ProtoWriter.ThrowEnumException(writer, val25);
@@ -645,12 +645,12 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		long val26 = obj.startTime;
 		// startTime and endTime are omitted at zero, so a reader keeps its own value for either
 		// one when it is zero.
-		if (val26 != ((long)0)) {
+		if (val26 != 0L) {
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val26, writer);
 		}
 		long val27 = obj.endTime;
-		if (val27 != ((long)0)) {
+		if (val27 != 0L) {
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val27, writer);
 		}

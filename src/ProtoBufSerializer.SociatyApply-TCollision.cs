@@ -85,8 +85,8 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted and a subclass throws. This writer knows only this
         // type's fields, so it would otherwise drop whatever a subclass adds.
-        if((((global::System.Object)instance).GetType() != typeof(ALLATRO.Protocol.SociatyApplys)))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SociatyApplys), ((global::System.Object)instance).GetType());
+        if(instance.GetType() != typeof(ALLATRO.Protocol.SociatyApplys))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SociatyApplys), instance.GetType());
 
         
         // Each element goes out as its own length-delimited field 1, one after another. A null
@@ -182,8 +182,8 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ALLATRO.Protocol.SocityInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((((global::System.Object)instance).GetType() != typeof(ALLATRO.Protocol.SocityInfo)))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SocityInfo), ((global::System.Object)instance).GetType());
+        if(instance.GetType() != typeof(ALLATRO.Protocol.SocityInfo))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SocityInfo), instance.GetType());
 
         // optional int64 id = 1;
         global::System.Int64 value;
@@ -425,8 +425,8 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ALLATRO.Protocol.SocityInfos instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((((global::System.Object)instance).GetType() != typeof(ALLATRO.Protocol.SocityInfos)))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SocityInfos), ((global::System.Object)instance).GetType());
+        if(instance.GetType() != typeof(ALLATRO.Protocol.SocityInfos))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SocityInfos), instance.GetType());
 
         
         System.Collections.Generic.List<ALLATRO.Protocol.SocityInfo> list_infos = instance.infos;
@@ -511,8 +511,8 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ALLATRO.Protocol.SynchroInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((((global::System.Object)instance).GetType() != typeof(ALLATRO.Protocol.SynchroInfo)))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SynchroInfo), ((global::System.Object)instance).GetType());
+        if(instance.GetType() != typeof(ALLATRO.Protocol.SynchroInfo))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SynchroInfo), instance.GetType());
 
         // optional int32 coin = 1;
         global::System.Int32 value;
@@ -575,8 +575,8 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ALLATRO.Protocol.SysRoomState instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((((global::System.Object)instance).GetType() != typeof(ALLATRO.Protocol.SysRoomState)))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SysRoomState), ((global::System.Object)instance).GetType());
+        if(instance.GetType() != typeof(ALLATRO.Protocol.SysRoomState))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SysRoomState), instance.GetType());
 
         // required int64 id = 1;
         global::System.Int64 value = instance.id;
@@ -746,8 +746,8 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ALLATRO.Protocol.SystemTime instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(ALLATRO.Protocol.SystemTime))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SystemTime), ((object)instance).GetType());
+        if(instance.GetType() != typeof(ALLATRO.Protocol.SystemTime))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.SystemTime), instance.GetType());
 
         // optional int64 clientTimestamp = 1;
         global::System.Int64 value;
@@ -831,8 +831,8 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ALLATRO.Protocol.Talk instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((((global::System.Object)instance).GetType() != typeof(ALLATRO.Protocol.Talk)))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.Talk), ((global::System.Object)instance).GetType());
+        if(instance.GetType() != typeof(ALLATRO.Protocol.Talk))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.Talk), instance.GetType());
 
         // optional int64 id = 1;
         global::System.Int64 value;
@@ -1084,8 +1084,8 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ALLATRO.Protocol.TCollision instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if((((global::System.Object)instance).GetType() != typeof(ALLATRO.Protocol.TCollision)))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.TCollision), ((global::System.Object)instance).GetType());
+        if(instance.GetType() != typeof(ALLATRO.Protocol.TCollision))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ALLATRO.Protocol.TCollision), instance.GetType());
 
         // optional IDMessage msg = 1;
         ALLATRO.Protocol.IDMessage other_msg = instance.msg;

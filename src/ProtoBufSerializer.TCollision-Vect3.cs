@@ -193,7 +193,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
         {
             // type = TERM_SKINID (22), value = 5 encodes as 08 16 10 05. A negative value is written
             // as a 10-byte varint.
-            int tmp = (int)instance.value; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
+            int tmp = instance.value; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         // Unknown fields kept from an earlier Read are appended after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -531,7 +531,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            int tmp = (int)instance.bulletId;
+            int tmp = instance.bulletId;
             // 0 is not written. Reading it back only gives 0 if the receiving bulletId was already
             // 0.
             if (tmp != 0)
@@ -541,7 +541,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         {
-            int tmp = (int)instance.remainBullet;
+            int tmp = instance.remainBullet;
             if (tmp != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);

@@ -86,7 +86,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
     {
         // Exact-type check: a subclass throws instead of being written as the base type with only
         // the base fields.
-        if ((object)instance.GetType() != typeof(global::ALLATRO.Protocol.XyzbResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.XyzbResult), instance.GetType());
+        if (instance.GetType() != typeof(global::ALLATRO.Protocol.XyzbResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.XyzbResult), instance.GetType());
         if (instance.lights != null)
         {
             List<int>.Enumerator enumerator = instance.lights.GetEnumerator();
@@ -316,7 +316,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
     }
     private static void Write(global::ALLATRO.Protocol.XyzbResults instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::ALLATRO.Protocol.XyzbResults)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.XyzbResults), instance.GetType());
+        if (instance.GetType() != typeof(global::ALLATRO.Protocol.XyzbResults)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.XyzbResults), instance.GetType());
         if (instance.results != null)
         {
             List<global::ALLATRO.Protocol.XyzbResult>.Enumerator enumerator = instance.results.GetEnumerator();
@@ -394,7 +394,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
     /// </summary>
     private static void Write(global::ALLATRO.Protocol.XyzInfo instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::ALLATRO.Protocol.XyzInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.XyzInfo), instance.GetType());
+        if (instance.GetType() != typeof(global::ALLATRO.Protocol.XyzInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.XyzInfo), instance.GetType());
         if (instance.yafen != null)
         {
             List<long>.Enumerator enumerator = instance.yafen.GetEnumerator();
@@ -547,7 +547,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
     }
     private static void Write(global::ALLATRO.Protocol.YaFen instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::ALLATRO.Protocol.YaFen)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.YaFen), instance.GetType());
+        if (instance.GetType() != typeof(global::ALLATRO.Protocol.YaFen)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.YaFen), instance.GetType());
         // Unlike the other writers here, lights and score are written even when zero. For example,
         // lights 0 still emits 08 00. Sum is written only when it is non-zero.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -622,7 +622,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
     }
     private static void Write(global::ALLATRO.Protocol.YaFenS instance, ProtoWriter dest)
     {
-        if ((object)instance.GetType() != typeof(global::ALLATRO.Protocol.YaFenS)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.YaFenS), instance.GetType());
+        if (instance.GetType() != typeof(global::ALLATRO.Protocol.YaFenS)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.YaFenS), instance.GetType());
         // Each YaFen is written as a field-1 sub-message, with its length settled after its own
         // writer runs.
         if (instance.yafen != null)

@@ -15,8 +15,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A subclass could carry fields this writer never emits, so
     // it is rejected rather than written partly.
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.AllSicBoResult))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.AllSicBoResult), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.AllSicBoResult))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.AllSicBoResult), obj.GetType());
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleSicBoResult> results = obj.results;
     if (results != null)
     {
@@ -28,14 +28,14 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         // StartSubItem and EndSubItem must pair and nest in order. The token lets the writer fill
         // in this element's length prefix once its body is done.
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) singleSicboResult, writer);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(singleSicboResult, writer);
         Write(singleSicboResult, writer);
         ProtoWriter.EndSubItem(subItemToken, writer);
       }
     }
     // Unknown fields captured by Read are written after the known ones. A message passed through
     // this code keeps fields it has no members for.
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -57,7 +57,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.AllSicBoResult allSicboResult = new global::ALLATRO.Protocol.AllSicBoResult();
-            ProtoReader.NoteObject((object) allSicboResult, reader);
+            ProtoReader.NoteObject(allSicboResult, reader);
             obj = allSicboResult;
           }
           global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleSicBoResult> resultList = obj.results ?? new global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleSicBoResult>();
@@ -80,12 +80,12 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.AllSicBoResult allSicboResult = new global::ALLATRO.Protocol.AllSicBoResult();
-            ProtoReader.NoteObject((object) allSicboResult, reader);
+            ProtoReader.NoteObject(allSicboResult, reader);
             obj = allSicboResult;
           }
           // Fields with numbers this type does not know are stored rather than dropped, so Write
           // can emit them again.
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -93,7 +93,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     if (obj == null)
     {
       global::ALLATRO.Protocol.AllSicBoResult allSicboResult = new global::ALLATRO.Protocol.AllSicBoResult();
-      ProtoReader.NoteObject((object) allSicboResult, reader);
+      ProtoReader.NoteObject(allSicboResult, reader);
       obj = allSicboResult;
     }
     return obj;
@@ -104,8 +104,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   static void Write(global::ALLATRO.Protocol.AllXyzbResult obj, ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.AllXyzbResult))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.AllXyzbResult), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.AllXyzbResult))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.AllXyzbResult), obj.GetType());
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleXyzbResult> results = obj.results;
     if (results != null)
     {
@@ -113,12 +113,12 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
       foreach (global::ALLATRO.Protocol.SingleXyzbResult singleXyzbResult in singleXyzbResultList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) singleXyzbResult, writer);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(singleXyzbResult, writer);
         Write(singleXyzbResult, writer);
         ProtoWriter.EndSubItem(subItemToken, writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -136,7 +136,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.AllXyzbResult allXyzbResult = new global::ALLATRO.Protocol.AllXyzbResult();
-            ProtoReader.NoteObject((object) allXyzbResult, reader);
+            ProtoReader.NoteObject(allXyzbResult, reader);
             obj = allXyzbResult;
           }
           global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleXyzbResult> resultList = obj.results ?? new global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleXyzbResult>();
@@ -155,17 +155,17 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.AllXyzbResult allXyzbResult = new global::ALLATRO.Protocol.AllXyzbResult();
-            ProtoReader.NoteObject((object) allXyzbResult, reader);
+            ProtoReader.NoteObject(allXyzbResult, reader);
             obj = allXyzbResult;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::ALLATRO.Protocol.AllXyzbResult allXyzbResult = new global::ALLATRO.Protocol.AllXyzbResult();
-      ProtoReader.NoteObject((object) allXyzbResult, reader);
+      ProtoReader.NoteObject(allXyzbResult, reader);
       obj = allXyzbResult;
     }
     return obj;
@@ -176,8 +176,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   static void Write(global::ALLATRO.Protocol.BottomPour obj, ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.BottomPour))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.BottomPour), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.BottomPour))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.BottomPour), obj.GetType());
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.YaFen> yafen = obj.yafen;
     if (yafen != null)
     {
@@ -185,7 +185,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
       foreach (global::ALLATRO.Protocol.YaFen yaFen in yaFenList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) yaFen, writer);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(yaFen, writer);
         Write(yaFen, writer);
         ProtoWriter.EndSubItem(subItemToken, writer);
       }
@@ -204,11 +204,11 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     if (cha != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) cha, writer);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(cha, writer);
       Write(cha, writer);
       ProtoWriter.EndSubItem(subItemToken, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   static global::ALLATRO.Protocol.BottomPour Read(global::ALLATRO.Protocol.BottomPour obj, ProtoReader reader)
@@ -222,7 +222,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.BottomPour bottomPour = new global::ALLATRO.Protocol.BottomPour();
-            ProtoReader.NoteObject((object) bottomPour, reader);
+            ProtoReader.NoteObject(bottomPour, reader);
             obj = bottomPour;
           }
           global::System.Collections.Generic.List<global::ALLATRO.Protocol.YaFen> yaFenList = obj.yafen ?? new global::System.Collections.Generic.List<global::ALLATRO.Protocol.YaFen>();
@@ -241,7 +241,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.BottomPour bottomPour = new global::ALLATRO.Protocol.BottomPour();
-            ProtoReader.NoteObject((object) bottomPour, reader);
+            ProtoReader.NoteObject(bottomPour, reader);
             obj = bottomPour;
           }
           long readChaId = reader.ReadInt64();
@@ -251,7 +251,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.BottomPour bottomPour = new global::ALLATRO.Protocol.BottomPour();
-            ProtoReader.NoteObject((object) bottomPour, reader);
+            ProtoReader.NoteObject(bottomPour, reader);
             obj = bottomPour;
           }
           // The current cha is passed in, so incoming fields are merged into it rather than
@@ -272,17 +272,17 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.BottomPour bottomPour = new global::ALLATRO.Protocol.BottomPour();
-            ProtoReader.NoteObject((object) bottomPour, reader);
+            ProtoReader.NoteObject(bottomPour, reader);
             obj = bottomPour;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::ALLATRO.Protocol.BottomPour bottomPour = new global::ALLATRO.Protocol.BottomPour();
-      ProtoReader.NoteObject((object) bottomPour, reader);
+      ProtoReader.NoteObject(bottomPour, reader);
       obj = bottomPour;
     }
     return obj;
@@ -294,8 +294,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   static void Write(global::ALLATRO.Protocol.CardInfo obj, ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.CardInfo))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.CardInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.CardInfo))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.CardInfo), obj.GetType());
     int type = obj.type;
     if (type != 0)
     {
@@ -310,7 +310,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(count, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   static global::ALLATRO.Protocol.CardInfo Read(global::ALLATRO.Protocol.CardInfo obj, ProtoReader reader)
@@ -324,7 +324,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.CardInfo cardInfo = new global::ALLATRO.Protocol.CardInfo();
-            ProtoReader.NoteObject((object) cardInfo, reader);
+            ProtoReader.NoteObject(cardInfo, reader);
             obj = cardInfo;
           }
           int readType = reader.ReadInt32();
@@ -334,7 +334,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.CardInfo cardInfo = new global::ALLATRO.Protocol.CardInfo();
-            ProtoReader.NoteObject((object) cardInfo, reader);
+            ProtoReader.NoteObject(cardInfo, reader);
             obj = cardInfo;
           }
           int readCount = reader.ReadInt32();
@@ -344,17 +344,17 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.CardInfo cardInfo = new global::ALLATRO.Protocol.CardInfo();
-            ProtoReader.NoteObject((object) cardInfo, reader);
+            ProtoReader.NoteObject(cardInfo, reader);
             obj = cardInfo;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::ALLATRO.Protocol.CardInfo cardInfo = new global::ALLATRO.Protocol.CardInfo();
-      ProtoReader.NoteObject((object) cardInfo, reader);
+      ProtoReader.NoteObject(cardInfo, reader);
       obj = cardInfo;
     }
     return obj;
@@ -362,8 +362,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
 
   static void Write(global::ALLATRO.Protocol.CardInfos obj, ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.CardInfos))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.CardInfos), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.CardInfos))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.CardInfos), obj.GetType());
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.CardInfo> cards = obj.cards;
     if (cards != null)
     {
@@ -371,12 +371,12 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
       foreach (global::ALLATRO.Protocol.CardInfo cardInfo in cardInfoList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) cardInfo, writer);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(cardInfo, writer);
         Write(cardInfo, writer);
         ProtoWriter.EndSubItem(subItemToken, writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   static global::ALLATRO.Protocol.CardInfos Read(global::ALLATRO.Protocol.CardInfos obj, ProtoReader reader)
@@ -390,7 +390,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.CardInfos cardInfos = new global::ALLATRO.Protocol.CardInfos();
-            ProtoReader.NoteObject((object) cardInfos, reader);
+            ProtoReader.NoteObject(cardInfos, reader);
             obj = cardInfos;
           }
           global::System.Collections.Generic.List<global::ALLATRO.Protocol.CardInfo> cardList = obj.cards ?? new global::System.Collections.Generic.List<global::ALLATRO.Protocol.CardInfo>();
@@ -409,17 +409,17 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.CardInfos cardInfos = new global::ALLATRO.Protocol.CardInfos();
-            ProtoReader.NoteObject((object) cardInfos, reader);
+            ProtoReader.NoteObject(cardInfos, reader);
             obj = cardInfos;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::ALLATRO.Protocol.CardInfos cardInfos = new global::ALLATRO.Protocol.CardInfos();
-      ProtoReader.NoteObject((object) cardInfos, reader);
+      ProtoReader.NoteObject(cardInfos, reader);
       obj = cardInfos;
     }
     return obj;
@@ -430,13 +430,13 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   static void Write(global::ALLATRO.Protocol.ChaInfo obj, ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.ChaInfo))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.ChaInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.ChaInfo))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.ChaInfo), obj.GetType());
     global::ALLATRO.Protocol.Character cha = obj.cha;
     if (cha != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      SubItemToken subItemToken = ProtoWriter.StartSubItem((object) cha, writer);
+      SubItemToken subItemToken = ProtoWriter.StartSubItem(cha, writer);
       Write(cha, writer);
       ProtoWriter.EndSubItem(subItemToken, writer);
     }
@@ -445,7 +445,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     // always present in the output.
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt64(value1, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -462,7 +462,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.ChaInfo chaInfo = new global::ALLATRO.Protocol.ChaInfo();
-            ProtoReader.NoteObject((object) chaInfo, reader);
+            ProtoReader.NoteObject(chaInfo, reader);
             obj = chaInfo;
           }
           global::ALLATRO.Protocol.Character cha = obj.cha;
@@ -480,7 +480,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.ChaInfo chaInfo = new global::ALLATRO.Protocol.ChaInfo();
-            ProtoReader.NoteObject((object) chaInfo, reader);
+            ProtoReader.NoteObject(chaInfo, reader);
             obj = chaInfo;
           }
           long readValue1 = reader.ReadInt64();
@@ -490,17 +490,17 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.ChaInfo chaInfo = new global::ALLATRO.Protocol.ChaInfo();
-            ProtoReader.NoteObject((object) chaInfo, reader);
+            ProtoReader.NoteObject(chaInfo, reader);
             obj = chaInfo;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::ALLATRO.Protocol.ChaInfo chaInfo = new global::ALLATRO.Protocol.ChaInfo();
-      ProtoReader.NoteObject((object) chaInfo, reader);
+      ProtoReader.NoteObject(chaInfo, reader);
       obj = chaInfo;
     }
     return obj;
@@ -512,8 +512,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   static void Write(global::ALLATRO.Protocol.Character obj, ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.Character))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.Character), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.Character))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.Character), obj.GetType());
     long id = obj.id;
     if (id != 0L)
     {
@@ -579,7 +579,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteInt32(skin, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -597,7 +597,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           long readId = reader.ReadInt64();
@@ -607,7 +607,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           int readVip = reader.ReadInt32();
@@ -617,7 +617,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           string readName = reader.ReadString();
@@ -632,7 +632,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           string readIcon = reader.ReadString();
@@ -646,7 +646,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           long readAccountId = reader.ReadInt64();
@@ -656,7 +656,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           int readCoin = reader.ReadInt32();
@@ -666,7 +666,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           bool readNeedBroadCast = reader.ReadBoolean();
@@ -676,7 +676,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           int readLv = reader.ReadInt32();
@@ -686,7 +686,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           bool readIsOnline = reader.ReadBoolean();
@@ -696,7 +696,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
           int readSkin = reader.ReadInt32();
@@ -706,17 +706,17 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-            ProtoReader.NoteObject((object) character, reader);
+            ProtoReader.NoteObject(character, reader);
             obj = character;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::ALLATRO.Protocol.Character character = new global::ALLATRO.Protocol.Character();
-      ProtoReader.NoteObject((object) character, reader);
+      ProtoReader.NoteObject(character, reader);
       obj = character;
     }
     return obj;
@@ -728,8 +728,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   static void Write(global::ALLATRO.Protocol.Characters obj, ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.Characters))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.Characters), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.Characters))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.Characters), obj.GetType());
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.Character> chs = obj.chs;
     if (chs != null)
     {
@@ -737,12 +737,12 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
       foreach (global::ALLATRO.Protocol.Character character in characterList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) character, writer);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(character, writer);
         Write(character, writer);
         ProtoWriter.EndSubItem(subItemToken, writer);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -759,7 +759,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Characters characters = new global::ALLATRO.Protocol.Characters();
-            ProtoReader.NoteObject((object) characters, reader);
+            ProtoReader.NoteObject(characters, reader);
             obj = characters;
           }
           global::System.Collections.Generic.List<global::ALLATRO.Protocol.Character> characterList = obj.chs ?? new global::System.Collections.Generic.List<global::ALLATRO.Protocol.Character>();
@@ -778,17 +778,17 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           if (obj == null)
           {
             global::ALLATRO.Protocol.Characters characters = new global::ALLATRO.Protocol.Characters();
-            ProtoReader.NoteObject((object) characters, reader);
+            ProtoReader.NoteObject(characters, reader);
             obj = characters;
           }
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       global::ALLATRO.Protocol.Characters characters = new global::ALLATRO.Protocol.Characters();
-      ProtoReader.NoteObject((object) characters, reader);
+      ProtoReader.NoteObject(characters, reader);
       obj = characters;
     }
     return obj;
@@ -799,8 +799,8 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   static void Write(global::ALLATRO.Protocol.ChasInfo obj, ProtoWriter writer)
   {
-    if ((object) ((object) obj).GetType() != (object) typeof (global::ALLATRO.Protocol.ChasInfo))
-      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.ChasInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ALLATRO.Protocol.ChasInfo))
+      ThrowUnexpectedSubtype(typeof (global::ALLATRO.Protocol.ChasInfo), obj.GetType());
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.ChaInfo> infos = obj.infos;
     if (infos != null)
     {
@@ -808,7 +808,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
       foreach (global::ALLATRO.Protocol.ChaInfo chaInfo in chaInfoList)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken subItemToken = ProtoWriter.StartSubItem((object) chaInfo, writer);
+        SubItemToken subItemToken = ProtoWriter.StartSubItem(chaInfo, writer);
         Write(chaInfo, writer);
         ProtoWriter.EndSubItem(subItemToken, writer);
       }
@@ -864,10 +864,10 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
         default:
           // A MapType value missing from this switch throws here rather than sending an unknown
           // number. A new member must be added to the switch before it can be written.
-          ProtoWriter.ThrowEnumException(writer, (object) mapid);
+          ProtoWriter.ThrowEnumException(writer, mapid);
           break;
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+    ProtoWriter.AppendExtensionData(obj, writer);
   }
 }
