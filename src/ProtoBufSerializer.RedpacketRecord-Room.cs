@@ -377,43 +377,43 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					fieldNumber = reader.ReadInt32();
 					switch (fieldNumber) {
 						case 0:
-							val1 = ((global::ALLATRO.Protocol.MapType)0);
+							val1 = global::ALLATRO.Protocol.MapType.INVALID;
 							break;
 						case 1:
-							val1 = ((global::ALLATRO.Protocol.MapType)1);
+							val1 = global::ALLATRO.Protocol.MapType.City;
 							break;
 						case 2:
-							val1 = ((global::ALLATRO.Protocol.MapType)2);
+							val1 = global::ALLATRO.Protocol.MapType.Field;
 							break;
 						case 3:
-							val1 = ((global::ALLATRO.Protocol.MapType)3);
+							val1 = global::ALLATRO.Protocol.MapType.PVECenter;
 							break;
 						case 4:
-							val1 = ((global::ALLATRO.Protocol.MapType)4);
+							val1 = global::ALLATRO.Protocol.MapType.PVPCenter;
 							break;
 						case 5:
-							val1 = ((global::ALLATRO.Protocol.MapType)5);
+							val1 = global::ALLATRO.Protocol.MapType.ArenaCenter;
 							break;
 						case 6:
-							val1 = ((global::ALLATRO.Protocol.MapType)6);
+							val1 = global::ALLATRO.Protocol.MapType.GroupCenter;
 							break;
 						case 7:
-							val1 = ((global::ALLATRO.Protocol.MapType)7);
+							val1 = global::ALLATRO.Protocol.MapType.PVE;
 							break;
 						case 8:
-							val1 = ((global::ALLATRO.Protocol.MapType)8);
+							val1 = global::ALLATRO.Protocol.MapType.PVP;
 							break;
 						case 9:
-							val1 = ((global::ALLATRO.Protocol.MapType)9);
+							val1 = global::ALLATRO.Protocol.MapType.Arena;
 							break;
 						case 10:
-							val1 = ((global::ALLATRO.Protocol.MapType)10);
+							val1 = global::ALLATRO.Protocol.MapType.Group;
 							break;
 						case 11:
-							val1 = ((global::ALLATRO.Protocol.MapType)11);
+							val1 = global::ALLATRO.Protocol.MapType.GroupLobby;
 							break;
 						case 100:
-							val1 = ((global::ALLATRO.Protocol.MapType)100);
+							val1 = global::ALLATRO.Protocol.MapType.GroupCenterLobby;
 							break;
 						default:
 							// A MapType number outside 0 to 11 and 100 throws instead of being

@@ -136,43 +136,43 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 switch (num)
                 {
                     case 0:
-                        j = (MapType)0;
+                        j = ALLATRO.Protocol.MapType.INVALID;
                         break;
                     case 1:
-                        j = (MapType)1;
+                        j = ALLATRO.Protocol.MapType.City;
                         break;
                     case 2:
-                        j = (MapType)2;
+                        j = ALLATRO.Protocol.MapType.Field;
                         break;
                     case 3:
-                        j = (MapType)3;
+                        j = ALLATRO.Protocol.MapType.PVECenter;
                         break;
                     case 4:
-                        j = (MapType)4;
+                        j = ALLATRO.Protocol.MapType.PVPCenter;
                         break;
                     case 5:
-                        j = (MapType)5;
+                        j = ALLATRO.Protocol.MapType.ArenaCenter;
                         break;
                     case 6:
-                        j = (MapType)6;
+                        j = ALLATRO.Protocol.MapType.GroupCenter;
                         break;
                     case 7:
-                        j = (MapType)7;
+                        j = ALLATRO.Protocol.MapType.PVE;
                         break;
                     case 8:
-                        j = (MapType)8;
+                        j = ALLATRO.Protocol.MapType.PVP;
                         break;
                     case 9:
-                        j = (MapType)9;
+                        j = ALLATRO.Protocol.MapType.Arena;
                         break;
                     case 10:
-                        j = (MapType)10;
+                        j = ALLATRO.Protocol.MapType.Group;
                         break;
                     case 11:
-                        j = (MapType)11;
+                        j = ALLATRO.Protocol.MapType.GroupLobby;
                         break;
                     case 100:
-                        j = (MapType)100;
+                        j = ALLATRO.Protocol.MapType.GroupCenterLobby;
                         break;
                     default:
                         b.ThrowEnumException(typeof(MapType), num);
@@ -207,22 +207,22 @@ public sealed partial class ProtoBufSerializer : TypeModel
                     // ROOMSTATE accepts 1 through 6 only. A state sent as 0 throws and fails the
                     // read.
                     case 1:
-                        l = (ROOMSTATE)1;
+                        l = ROOMSTATE.ROOMSTATE_BEGIN;
                         break;
                     case 2:
-                        l = (ROOMSTATE)2;
+                        l = ROOMSTATE.ROOMSTATE_PROCESSING;
                         break;
                     case 3:
-                        l = (ROOMSTATE)3;
+                        l = ROOMSTATE.ROOMSTATE_END;
                         break;
                     case 4:
-                        l = (ROOMSTATE)4;
+                        l = ROOMSTATE.ROOMSTATE_YUBEI1;
                         break;
                     case 5:
-                        l = (ROOMSTATE)5;
+                        l = ROOMSTATE.ROOMSTATE_YUBEI2;
                         break;
                     case 6:
-                        l = (ROOMSTATE)6;
+                        l = ROOMSTATE.ROOMSTATE_YUBEI3;
                         break;
                     default:
                         b.ThrowEnumException(typeof(ROOMSTATE), num);
@@ -436,22 +436,22 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // Only 1 through 6 are defined here. A value of 0 or any other value throws.
         switch (a)
         {
-            case (ROOMENDRESON)1:
+            case ROOMENDRESON.ROOMENDRESON_NORMAL:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case (ROOMENDRESON)2:
+            case ROOMENDRESON.ROOMENDRESON_DISMISS_BEFORE_START:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case (ROOMENDRESON)3:
+            case ROOMENDRESON.ROOMENDRESON_DISMISS_IN_PROCESSING:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case (ROOMENDRESON)4:
+            case ROOMENDRESON.ROOMENDRESON_OUT_OF_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case (ROOMENDRESON)5:
+            case ROOMENDRESON.ROOMENDRESON_YUBEI2:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case (ROOMENDRESON)6:
+            case ROOMENDRESON.ROOMENDRESON_YUBEI3:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
             default:
@@ -471,22 +471,22 @@ public sealed partial class ProtoBufSerializer : TypeModel
         switch (num)
         {
             case 1:
-                result = (ROOMENDRESON)1;
+                result = ROOMENDRESON.ROOMENDRESON_NORMAL;
                 break;
             case 2:
-                result = (ROOMENDRESON)2;
+                result = ROOMENDRESON.ROOMENDRESON_DISMISS_BEFORE_START;
                 break;
             case 3:
-                result = (ROOMENDRESON)3;
+                result = ROOMENDRESON.ROOMENDRESON_DISMISS_IN_PROCESSING;
                 break;
             case 4:
-                result = (ROOMENDRESON)4;
+                result = ROOMENDRESON.ROOMENDRESON_OUT_OF_TIME;
                 break;
             case 5:
-                result = (ROOMENDRESON)5;
+                result = ROOMENDRESON.ROOMENDRESON_YUBEI2;
                 break;
             case 6:
-                result = (ROOMENDRESON)6;
+                result = ROOMENDRESON.ROOMENDRESON_YUBEI3;
                 break;
             default:
                 b.ThrowEnumException(typeof(ROOMENDRESON), num);
@@ -585,43 +585,43 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // Any other value throws.
         switch (map)
         {
-            case (MapType)0:
+            case ALLATRO.Protocol.MapType.INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
-            case (MapType)1:
+            case ALLATRO.Protocol.MapType.City:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case (MapType)2:
+            case ALLATRO.Protocol.MapType.Field:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case (MapType)3:
+            case ALLATRO.Protocol.MapType.PVECenter:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case (MapType)4:
+            case ALLATRO.Protocol.MapType.PVPCenter:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case (MapType)5:
+            case ALLATRO.Protocol.MapType.ArenaCenter:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case (MapType)6:
+            case ALLATRO.Protocol.MapType.GroupCenter:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
-            case (MapType)7:
+            case ALLATRO.Protocol.MapType.PVE:
                 ProtoBuf.ProtoWriter.WriteInt32(7, b);
                 break;
-            case (MapType)8:
+            case ALLATRO.Protocol.MapType.PVP:
                 ProtoBuf.ProtoWriter.WriteInt32(8, b);
                 break;
-            case (MapType)9:
+            case ALLATRO.Protocol.MapType.Arena:
                 ProtoBuf.ProtoWriter.WriteInt32(9, b);
                 break;
-            case (MapType)10:
+            case ALLATRO.Protocol.MapType.Group:
                 ProtoBuf.ProtoWriter.WriteInt32(10, b);
                 break;
-            case (MapType)11:
+            case ALLATRO.Protocol.MapType.GroupLobby:
                 ProtoBuf.ProtoWriter.WriteInt32(11, b);
                 break;
-            case (MapType)100:
+            case ALLATRO.Protocol.MapType.GroupCenterLobby:
                 ProtoBuf.ProtoWriter.WriteInt32(100, b);
                 break;
             default:
@@ -751,43 +751,43 @@ public sealed partial class ProtoBufSerializer : TypeModel
                     switch (num)
                     {
                         case 0:
-                            map = (MapType)0;
+                            map = ALLATRO.Protocol.MapType.INVALID;
                             break;
                         case 1:
-                            map = (MapType)1;
+                            map = ALLATRO.Protocol.MapType.City;
                             break;
                         case 2:
-                            map = (MapType)2;
+                            map = ALLATRO.Protocol.MapType.Field;
                             break;
                         case 3:
-                            map = (MapType)3;
+                            map = ALLATRO.Protocol.MapType.PVECenter;
                             break;
                         case 4:
-                            map = (MapType)4;
+                            map = ALLATRO.Protocol.MapType.PVPCenter;
                             break;
                         case 5:
-                            map = (MapType)5;
+                            map = ALLATRO.Protocol.MapType.ArenaCenter;
                             break;
                         case 6:
-                            map = (MapType)6;
+                            map = ALLATRO.Protocol.MapType.GroupCenter;
                             break;
                         case 7:
-                            map = (MapType)7;
+                            map = ALLATRO.Protocol.MapType.PVE;
                             break;
                         case 8:
-                            map = (MapType)8;
+                            map = ALLATRO.Protocol.MapType.PVP;
                             break;
                         case 9:
-                            map = (MapType)9;
+                            map = ALLATRO.Protocol.MapType.Arena;
                             break;
                         case 10:
-                            map = (MapType)10;
+                            map = ALLATRO.Protocol.MapType.Group;
                             break;
                         case 11:
-                            map = (MapType)11;
+                            map = ALLATRO.Protocol.MapType.GroupLobby;
                             break;
                         case 100:
-                            map = (MapType)100;
+                            map = ALLATRO.Protocol.MapType.GroupCenterLobby;
                             break;
                         default:
                             b.ThrowEnumException(typeof(MapType), num);
@@ -850,31 +850,31 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // and throws here.
         switch (type)
         {
-            case (MEMBERTYPE)1:
+            case MEMBERTYPE.NONE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case (MEMBERTYPE)2:
+            case MEMBERTYPE.SALES:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case (MEMBERTYPE)3:
+            case MEMBERTYPE.SALES_MANAGER:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
-            case (MEMBERTYPE)4:
+            case MEMBERTYPE.SALES_VICE_LEADER:
                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
                 break;
-            case (MEMBERTYPE)5:
+            case MEMBERTYPE.SALES_LEADER:
                 ProtoBuf.ProtoWriter.WriteInt32(5, b);
                 break;
-            case (MEMBERTYPE)6:
+            case MEMBERTYPE.SALES_MANAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(6, b);
                 break;
-            case (MEMBERTYPE)7:
+            case MEMBERTYPE.SALES_ADMINISTRATOR:
                 ProtoBuf.ProtoWriter.WriteInt32(7, b);
                 break;
-            case (MEMBERTYPE)8:
+            case MEMBERTYPE.SALES_MANAGE_CORPORATION:
                 ProtoBuf.ProtoWriter.WriteInt32(8, b);
                 break;
-            case (MEMBERTYPE)9:
+            case MEMBERTYPE.SALES_SUPREME_GODDESS:
                 ProtoBuf.ProtoWriter.WriteInt32(9, b);
                 break;
             default:
@@ -904,13 +904,13 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // approveDismiss likewise accepts only 1, 2 or 3, and an unset 0 throws.
         switch (approveDismiss)
         {
-            case (HANDLERAPP)1:
+            case HANDLERAPP.CUSTOM:
                 ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
-            case (HANDLERAPP)2:
+            case HANDLERAPP.MOBA:
                 ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
-            case (HANDLERAPP)3:
+            case HANDLERAPP.BITCOIN:
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                 break;
             default:

@@ -65,47 +65,47 @@ using ALLATRO.Protocol;
                             {
                                 case 1:
                                     {
-                                        val2 = (MEMBERTYPE)1;
+                                        val2 = MEMBERTYPE.NONE;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        val2 = (MEMBERTYPE)2;
+                                        val2 = MEMBERTYPE.SALES;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        val2 = (MEMBERTYPE)3;
+                                        val2 = MEMBERTYPE.SALES_MANAGER;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        val2 = (MEMBERTYPE)4;
+                                        val2 = MEMBERTYPE.SALES_VICE_LEADER;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        val2 = (MEMBERTYPE)5;
+                                        val2 = MEMBERTYPE.SALES_LEADER;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        val2 = (MEMBERTYPE)6;
+                                        val2 = MEMBERTYPE.SALES_MANAGE;
                                         break;
                                     }
                                 case 7:
                                     {
-                                        val2 = (MEMBERTYPE)7;
+                                        val2 = MEMBERTYPE.SALES_ADMINISTRATOR;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        val2 = (MEMBERTYPE)8;
+                                        val2 = MEMBERTYPE.SALES_MANAGE_CORPORATION;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        val2 = (MEMBERTYPE)9;
+                                        val2 = MEMBERTYPE.SALES_SUPREME_GODDESS;
                                         break;
                                     }
                                 default:
@@ -200,17 +200,17 @@ using ALLATRO.Protocol;
                             {
                                 case 1:
                                     {
-                                        val3 = (HANDLERAPP)1;
+                                        val3 = HANDLERAPP.CUSTOM;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        val3 = (HANDLERAPP)2;
+                                        val3 = HANDLERAPP.MOBA;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        val3 = (HANDLERAPP)3;
+                                        val3 = HANDLERAPP.BITCOIN;
                                         break;
                                     }
                                 default:
@@ -822,68 +822,68 @@ using ALLATRO.Protocol;
             // under 128 fit in one byte. Values 12 to 99 are rejected here and in Read.
             switch (type)
             {
-                case (MapType)0:
+                case ALLATRO.Protocol.MapType.INVALID:
                     {
                         ProtoWriter.WriteInt32(0, dest);
                         break;
                     }
-                case (MapType)1:
+                case ALLATRO.Protocol.MapType.City:
                     {
                         ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case (MapType)2:
+                case ALLATRO.Protocol.MapType.Field:
                     {
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
-                case (MapType)3:
+                case ALLATRO.Protocol.MapType.PVECenter:
                     {
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     }
-                case (MapType)4:
+                case ALLATRO.Protocol.MapType.PVPCenter:
                     {
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     }
-                case (MapType)5:
+                case ALLATRO.Protocol.MapType.ArenaCenter:
                     {
                         ProtoWriter.WriteInt32(5, dest);
                         break;
                     }
-                case (MapType)6:
+                case ALLATRO.Protocol.MapType.GroupCenter:
                     {
                         ProtoWriter.WriteInt32(6, dest);
                         break;
                     }
-                case (MapType)7:
+                case ALLATRO.Protocol.MapType.PVE:
                     {
                         ProtoWriter.WriteInt32(7, dest);
                         break;
                     }
 
-                case (MapType)8:
+                case ALLATRO.Protocol.MapType.PVP:
                     {
                         ProtoWriter.WriteInt32(8, dest);
                         break;
                     }
-                case (MapType)9:
+                case ALLATRO.Protocol.MapType.Arena:
                     {
                         ProtoWriter.WriteInt32(9, dest);
                         break;
                     }
-                case (MapType)10:
+                case ALLATRO.Protocol.MapType.Group:
                     {
                         ProtoWriter.WriteInt32(10, dest);
                         break;
                     }
-                case (MapType)11:
+                case ALLATRO.Protocol.MapType.GroupLobby:
                     {
                         ProtoWriter.WriteInt32(11, dest);
                         break;
                     }
-                case (MapType)100:
+                case ALLATRO.Protocol.MapType.GroupCenterLobby:
                     {
                         ProtoWriter.WriteInt32(100, dest);
                         break;
@@ -940,68 +940,68 @@ using ALLATRO.Protocol;
                             {
                                 case 0:
                                     {
-                                        type = (MapType)0;
+                                        type = ALLATRO.Protocol.MapType.INVALID;
                                         break;
                                     }
                                 case 1:
                                     {
-                                        type = (MapType)1;
+                                        type = ALLATRO.Protocol.MapType.City;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        type = (MapType)2;
+                                        type = ALLATRO.Protocol.MapType.Field;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        type = (MapType)3;
+                                        type = ALLATRO.Protocol.MapType.PVECenter;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        type = (MapType)4;
+                                        type = ALLATRO.Protocol.MapType.PVPCenter;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        type = (MapType)5;
+                                        type = ALLATRO.Protocol.MapType.ArenaCenter;
                                         break;
                                     }
                                 case 6:
                                     {
-                                        type = (MapType)6;
+                                        type = ALLATRO.Protocol.MapType.GroupCenter;
                                         break;
                                     }
 
                                 case 7:
                                     {
-                                        type = (MapType)7;
+                                        type = ALLATRO.Protocol.MapType.PVE;
                                         break;
                                     }
                                 case 8:
                                     {
-                                        type = (MapType)8;
+                                        type = ALLATRO.Protocol.MapType.PVP;
                                         break;
                                     }
                                 case 9:
                                     {
-                                        type = (MapType)9;
+                                        type = ALLATRO.Protocol.MapType.Arena;
                                         break;
                                     }
                                 case 10:
                                     {
-                                        type = (MapType)10;
+                                        type = ALLATRO.Protocol.MapType.Group;
                                         break;
                                     }
                                 case 11:
                                     {
-                                        type = (MapType)11;
+                                        type = ALLATRO.Protocol.MapType.GroupLobby;
                                         break;
                                     }
                                 case 100:
                                     {
-                                        type = (MapType)100;
+                                        type = ALLATRO.Protocol.MapType.GroupCenterLobby;
                                         break;
                                     }
                                 default:
