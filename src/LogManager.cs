@@ -48,21 +48,21 @@ public class LogManager
 			}
 		}
 	}
-	public static void LogCommon(object obj, UnityEngine.Object message)
+	public static void LogCommon(object obj, UnityEngine.Object context)
 	{
 		if (enable_logcommon == true)
 		{
-			Debug.Log(obj, message);
+			Debug.Log(obj, context);
 		}
 	}
 	/// <summary>
 	/// 警报打印消息
 	/// </summary>
-	public static void LogWarning(object format)
+	public static void LogWarning(object ms)
 	{
 		if (enable_logwarning == true)
 		{
-			Debug.LogWarning(format);
+			Debug.LogWarning(ms);
 		}
 	}
 	/// <summary>
@@ -82,11 +82,11 @@ public class LogManager
 			}
 		}
 	}
-	public static void LogWarning(object obj, UnityEngine.Object message)
+	public static void LogWarning(object obj, UnityEngine.Object context)
 	{
 		if (enable_logwarning == true)
 		{
-			Debug.LogWarning(obj, message);
+			Debug.LogWarning(obj, context);
 		}
 	}
 	/// <summary>
@@ -116,11 +116,11 @@ public class LogManager
 			}
 		}
 	}
-	public static void LogError(object obj, UnityEngine.Object message)
+	public static void LogError(object obj, UnityEngine.Object context)
 	{
 		if (enable_logerror == true)
 		{
-			Debug.LogError(obj, message);
+			Debug.LogError(obj, context);
 		}
 	}
 
@@ -146,11 +146,11 @@ public class LogManager
 			}
 		}
 	}
-	public static void LogNet(object obj, UnityEngine.Object message)
+	public static void LogNet(object obj, UnityEngine.Object context)
 	{
 		if (enable_lognet == true)
 		{
-			Debug.Log("Net:" + obj, message);
+			Debug.Log("Net:" + obj, context);
 		}
 	}
 	public static void LogAndroid(object obj)
@@ -160,11 +160,11 @@ public class LogManager
 			Debug.Log(android_filter_flag + obj);
 		}
 	}
-	public static void LogAndroid(object obj, UnityEngine.Object message)
+	public static void LogAndroid(object obj, UnityEngine.Object context)
 	{
 		if (enable_android == true)
 		{
-			Debug.Log(android_filter_flag + obj, message);
+			Debug.Log(android_filter_flag + obj, context);
 		}
 	}
 	/// <summary>
