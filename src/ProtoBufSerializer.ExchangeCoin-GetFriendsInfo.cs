@@ -215,8 +215,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			var field = value.fishId;
 			if (field != null)
 			{
-				var items = field;
-				foreach (var item in items)
+				foreach (var item in field)
 				{
 					// fishId is written unpacked: one header per element. For field 3, wire type
 					// Varint, that header byte is (3<<3)|0 = 24.
@@ -312,8 +311,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			var field = value.lines;
 			if (field != null)
 			{
-				var items = field;
-				foreach (var item in items)
+				foreach (var item in field)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 					var token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -341,13 +339,12 @@ public sealed partial class ProtoBufSerializer : TypeModel
 						var fieldNumber = reader.FieldNumber;
 						do
 						{
-							var target = list; 
 							var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 							// Each element is read into a fresh FishLine, never merged with an
 							// existing list entry.
 							var line = Read(default(Protocol.FishLine), reader);
 							ProtoBuf.ProtoReader.EndSubItem(token, reader);
-							target.Add(line);
+							list.Add(line);
 						}
 						while (reader.TryReadFieldHeader(fieldNumber));
 					}
@@ -371,8 +368,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			var field = value.invitedFriend;
 			if (field != null)
 			{
-				var items = field;
-				foreach (var item in items)
+				foreach (var item in field)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
@@ -383,8 +379,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			var field = value.offlines;
 			if (field != null)
 			{
-				var items = field;
-				foreach (var item in items)
+				foreach (var item in field)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
@@ -395,8 +390,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			var field = value.onlinesNotInvited;
 			if (field != null)
 			{
-				var items = field;
-				foreach (var item in items)
+				foreach (var item in field)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
@@ -407,8 +401,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			var field = value.inRooms;
 			if (field != null)
 			{
-				var items = field;
-				foreach (var item in items)
+				foreach (var item in field)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);
@@ -653,8 +646,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
 			var field = value.accountIds;
 			if (field != null)
 			{
-				var items = field;
-				foreach (var item in items)
+				foreach (var item in field)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt64(item, writer);

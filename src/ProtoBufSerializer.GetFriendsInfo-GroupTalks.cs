@@ -126,10 +126,9 @@ public sealed partial class ProtoBufSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(num, b);
         List<long> list = a.accountIds;
         if ((list != null)) {
-            List<long> list2 = list;
             // Ids are written unpacked, one header per id (0x18 each for field 3). The reader here
             // accepts this as well as the packed form. A null list writes nothing.
-            foreach (long num2 in list2) {
+            foreach (long num2 in list) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(num2, b);
             }
@@ -344,11 +343,10 @@ public sealed partial class ProtoBufSerializer : TypeModel
         }
         List<ALLATRO.Protocol.Character> list = a.chas;
         if ((list != null)) {
-            List<ALLATRO.Protocol.Character> list2 = list;
             // Each member is a length-delimited sub-message under field 4 (header 0x22).
             // StartSubItem and EndSubItem frame the nested Write so that its length prefix matches
             // what it wrote.
-            foreach (ALLATRO.Protocol.Character cha in list2) {
+            foreach (ALLATRO.Protocol.Character cha in list) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cha, b);
                 Write(cha, b);
@@ -527,8 +525,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
         }
         List<ALLATRO.Protocol.Group> list = a.groupList;
         if ((list != null)) {
-            List<ALLATRO.Protocol.Group> list2 = list;
-            foreach (ALLATRO.Protocol.Group group in list2) {
+            foreach (ALLATRO.Protocol.Group group in list) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(group, b);
                 Write(group, b);
@@ -606,8 +603,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
         }
         List<ALLATRO.Protocol.Character> list = a.chs;
         if ((list != null)) {
-            List<ALLATRO.Protocol.Character> list2 = list;
-            foreach (ALLATRO.Protocol.Character ch in list2) {
+            foreach (ALLATRO.Protocol.Character ch in list) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(ch, b);
                 Write(ch, b);
@@ -616,8 +612,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
         }
         List<ALLATRO.Protocol.Talk> list3 = a.talks;
         if ((list3 != null)) {
-            List<ALLATRO.Protocol.Talk> list4 = list3;
-            foreach (ALLATRO.Protocol.Talk talk in list4) {
+            foreach (ALLATRO.Protocol.Talk talk in list3) {
                 // Talks use field 3 (header 0x1A) and are framed the same way as the members
                 // above.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);

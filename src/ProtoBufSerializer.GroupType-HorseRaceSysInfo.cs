@@ -873,13 +873,12 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 int num2 = source.FieldNumber;
                 do
                 {
-                    List<HorseRaceResult> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Passing default makes every element a fresh object. That Read never returns
                     // null, so Add never receives a null entry.
                     HorseRaceResult item = Read(default(HorseRaceResult), source);
                     ProtoReader.EndSubItem(token, source);
-                    list2.Add(item);
+                    list.Add(item);
                 }
                 while (source.TryReadFieldHeader(num2));
             }

@@ -108,11 +108,10 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					global::ProtoBuf.SubItemToken val7 = ProtoReader.StartSubItem(reader);
 					global::ALLATRO.Protocol.Character val8 = ProtoBufSerializer.Read(val6, reader);
 					ProtoReader.EndSubItem(val7, reader);
-					global::ALLATRO.Protocol.Character val11 = val8;
 					// Assigned only when the read produced an object, so an existing robber is
 					// never cleared here.
-					if (val11 != null) {
-						obj.robber = val11;
+					if (val8 != null) {
+						obj.robber = val8;
 					}
 					continue;
 				case 7:

@@ -83,13 +83,12 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 int fieldNumber = b.FieldNumber;
                 do
                 {
-                    List<Term> list2 = list;
                     // StartSubItem and EndSubItem bracket one length-prefixed Term. EndSubItem
                     // must get this same token so the reader resumes right after that sub-message.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
                     Term term = Read((Term)null, b);
                     ProtoBuf.ProtoReader.EndSubItem(token, b);
-                    list2.Add(term);
+                    list.Add(term);
                 }
                 while (b.TryReadFieldHeader(fieldNumber));
                 continue;
@@ -110,11 +109,10 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 int fieldNumber2 = b.FieldNumber;
                 do
                 {
-                    List<RoomMember> memberList2 = memberList;
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
                     RoomMember roomMember = Read((RoomMember)null, b);
                     ProtoBuf.ProtoReader.EndSubItem(token2, b);
-                    memberList2.Add(roomMember);
+                    memberList.Add(roomMember);
                 }
                 while (b.TryReadFieldHeader(fieldNumber2));
                 continue;
@@ -545,10 +543,9 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
                 Room room2 = Read(room, b);
                 ProtoBuf.ProtoReader.EndSubItem(token, b);
-                Room room3 = room2;
-                if (room3 != null)
+                if (room2 != null)
                 {
-                    a.room = room3;
+                    a.room = room2;
                 }
             }
         }
@@ -636,8 +633,7 @@ public sealed partial class ProtoBufSerializer : TypeModel
         // them apart.
         if (terms != null)
         {
-            List<Term> termList = terms;
-            foreach (Term term in termList)
+            foreach (Term term in terms)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, b);
                 ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(term, b);
@@ -716,11 +712,10 @@ public sealed partial class ProtoBufSerializer : TypeModel
                             int fieldNumber = b.FieldNumber;
                             do
                             {
-                                List<Term> termList2 = termList;
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
                                 Term term = Read((Term)null, b);
                                 ProtoBuf.ProtoReader.EndSubItem(token, b);
-                                termList2.Add(term);
+                                termList.Add(term);
                             }
                             while (b.TryReadFieldHeader(fieldNumber));
                         }
@@ -810,10 +805,9 @@ public sealed partial class ProtoBufSerializer : TypeModel
                 ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
                 Character character = Read(invitor, b);
                 ProtoBuf.ProtoReader.EndSubItem(token2, b);
-                Character character2 = character;
-                if (character2 != null)
+                if (character != null)
                 {
-                    a.invitor = character2;
+                    a.invitor = character;
                 }
             }
         }

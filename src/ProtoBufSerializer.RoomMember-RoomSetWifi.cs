@@ -41,9 +41,8 @@ using ALLATRO.Protocol;
                             // in, so a repeated field 1 merges into the same Character rather than
                             // replacing it.
                             SubItemToken token1 = ProtoReader.StartSubItem(source);
-                            Character character1 = Read(value.cha, source);
+                            Character character = Read(value.cha, source);
                             ProtoReader.EndSubItem(token1, source);
-                            Character character = character1;
                             // A null result leaves the existing cha in place.
                             if (character == null) continue;
                             value.cha = character;
@@ -523,9 +522,8 @@ using ALLATRO.Protocol;
                                 value = result1;
                             }
                             SubItemToken token1 = ProtoReader.StartSubItem(source);
-                            Character character1 = Read(value.cha, source);
+                            Character character = Read(value.cha, source);
                             ProtoReader.EndSubItem(token1, source);
-                            Character character = character1;
                             if (character == null) continue;
                             value.cha = character;
                             continue;
@@ -550,9 +548,8 @@ using ALLATRO.Protocol;
                                 value = result3;
                             }
                             SubItemToken token2 = ProtoReader.StartSubItem(source);
-                            Term term2 = Read(value.reward, source);
+                            Term term = Read(value.reward, source);
                             ProtoReader.EndSubItem(token2, source);
-                            Term term = term2;
                             // A null Term result leaves the existing reward unchanged.
                             if (term == null) continue;
                             value.reward = term;
@@ -771,9 +768,8 @@ using ALLATRO.Protocol;
                                 value = result2;
                             }
                             SubItemToken token6 = ProtoReader.StartSubItem(source);
-                            Term term2 = Read(value.Fangfei, source);
+                            Term term = Read(value.Fangfei, source);
                             ProtoReader.EndSubItem(token6, source);
-                            Term term = term2;
                             if (term == null) continue;
                             value.Fangfei = term;
                             continue;
@@ -1034,11 +1030,10 @@ using ALLATRO.Protocol;
                             num2 = source.FieldNumber;
                             while (true)
                             {
-                                List<Room> list2 = list;
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 Room room = Read((Room)null, source);
                                 ProtoReader.EndSubItem(token, source);
-                                list2.Add(room);
+                                list.Add(room);
                                 if (!(source.TryReadFieldHeader(num2)))
                                 {
                                     break;

@@ -46,11 +46,10 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken token_subInstance = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         ALLATRO.Protocol.Character newSubInstance = Read(subInstance, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token_subInstance, source);
-                        ALLATRO.Protocol.Character finalValue = newSubInstance;
                         // Only a non-null result replaces cha, so an existing cha is never cleared
                         // here.
-                        if (!(finalValue == null))
-                            instance.cha = finalValue;
+                        if (!(newSubInstance == null))
+                            instance.cha = newSubInstance;
                     }
                     continue;
                 default:
@@ -320,10 +319,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(token_subInstance, source);
                         
                         
-                        ALLATRO.Protocol.Character finalValue = newSubInstance;
                         
-                        if (!(finalValue == null))
-                        instance.header = finalValue;
+                        if (!(newSubInstance == null))
+                        instance.header = newSubInstance;
                     }
                     continue;
                 case 3:

@@ -697,10 +697,9 @@ public sealed partial class ProtoBufSerializer : TypeModel
                         // previous value.
                         global::ALLATRO.Protocol.Character character = Read(instance.cha, source);
                         ProtoReader.EndSubItem(token2, source);
-                        global::ALLATRO.Protocol.Character character2 = character;
-                        if (character2 != null)
+                        if (character != null)
                         {
-                            instance.cha = character2;
+                            instance.cha = character;
                         }
                         continue;
                     }

@@ -20,8 +20,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleSicBoResult> results = obj.results;
     if (results != null)
     {
-      global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleSicBoResult> singleSicBoResultList = results;
-      foreach (global::ALLATRO.Protocol.SingleSicBoResult singleSicboResult in singleSicBoResultList)
+      foreach (global::ALLATRO.Protocol.SingleSicBoResult singleSicboResult in results)
       {
         // Repeated messages are written unpacked, with one header per element. The header byte
         // here is (1 << 3) | 2 = 10.
@@ -66,13 +65,12 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           int fieldNumber = reader.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleSicBoResult> sicBoResultList = resultList;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
             // Passing null makes every element a fresh instance instead of merging it into an
             // earlier one.
             global::ALLATRO.Protocol.SingleSicBoResult singleSicboResult = Read((global::ALLATRO.Protocol.SingleSicBoResult) null, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
-            sicBoResultList.Add(singleSicboResult);
+            resultList.Add(singleSicboResult);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           continue;
@@ -109,8 +107,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleXyzbResult> results = obj.results;
     if (results != null)
     {
-      global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleXyzbResult> singleXyzbResultList = results;
-      foreach (global::ALLATRO.Protocol.SingleXyzbResult singleXyzbResult in singleXyzbResultList)
+      foreach (global::ALLATRO.Protocol.SingleXyzbResult singleXyzbResult in results)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(singleXyzbResult, writer);
@@ -143,11 +140,10 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           int fieldNumber = reader.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<global::ALLATRO.Protocol.SingleXyzbResult> xyzbResultList = resultList;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
             global::ALLATRO.Protocol.SingleXyzbResult singleXyzbResult = Read((global::ALLATRO.Protocol.SingleXyzbResult) null, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
-            xyzbResultList.Add(singleXyzbResult);
+            resultList.Add(singleXyzbResult);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           continue;
@@ -181,8 +177,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.YaFen> yafen = obj.yafen;
     if (yafen != null)
     {
-      global::System.Collections.Generic.List<global::ALLATRO.Protocol.YaFen> yaFenList = yafen;
-      foreach (global::ALLATRO.Protocol.YaFen yaFen in yaFenList)
+      foreach (global::ALLATRO.Protocol.YaFen yaFen in yafen)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(yaFen, writer);
@@ -229,11 +224,10 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           int fieldNumber = reader.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<global::ALLATRO.Protocol.YaFen> yaFen = yaFenList;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
             global::ALLATRO.Protocol.YaFen item = Read((global::ALLATRO.Protocol.YaFen) null, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
-            yaFen.Add(item);
+            yaFenList.Add(item);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           continue;
@@ -260,11 +254,10 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           SubItemToken chaToken = ProtoReader.StartSubItem(reader);
           global::ALLATRO.Protocol.Character character = Read(cha, reader);
           ProtoReader.EndSubItem(chaToken, reader);
-          global::ALLATRO.Protocol.Character readCharacter = character;
           // obj.cha is left as it was if the nested read gives back null.
-          if (readCharacter != null)
+          if (character != null)
           {
-            obj.cha = readCharacter;
+            obj.cha = character;
             continue;
           }
           continue;
@@ -367,8 +360,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.CardInfo> cards = obj.cards;
     if (cards != null)
     {
-      global::System.Collections.Generic.List<global::ALLATRO.Protocol.CardInfo> cardInfoList = cards;
-      foreach (global::ALLATRO.Protocol.CardInfo cardInfo in cardInfoList)
+      foreach (global::ALLATRO.Protocol.CardInfo cardInfo in cards)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(cardInfo, writer);
@@ -397,11 +389,10 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           int fieldNumber = reader.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<global::ALLATRO.Protocol.CardInfo> cardInfoList = cardList;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
             global::ALLATRO.Protocol.CardInfo cardInfo = Read((global::ALLATRO.Protocol.CardInfo) null, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
-            cardInfoList.Add(cardInfo);
+            cardList.Add(cardInfo);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           continue;
@@ -469,10 +460,9 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
           global::ALLATRO.Protocol.Character character = Read(cha, reader);
           ProtoReader.EndSubItem(subItemToken, reader);
-          global::ALLATRO.Protocol.Character readCharacter = character;
-          if (readCharacter != null)
+          if (character != null)
           {
-            obj.cha = readCharacter;
+            obj.cha = character;
             continue;
           }
           continue;
@@ -733,8 +723,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.Character> chs = obj.chs;
     if (chs != null)
     {
-      global::System.Collections.Generic.List<global::ALLATRO.Protocol.Character> characterList = chs;
-      foreach (global::ALLATRO.Protocol.Character character in characterList)
+      foreach (global::ALLATRO.Protocol.Character character in chs)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(character, writer);
@@ -766,11 +755,10 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
           int fieldNumber = reader.FieldNumber;
           do
           {
-            global::System.Collections.Generic.List<global::ALLATRO.Protocol.Character> characters = characterList;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
             global::ALLATRO.Protocol.Character character = Read((global::ALLATRO.Protocol.Character) null, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
-            characters.Add(character);
+            characterList.Add(character);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           continue;
@@ -804,8 +792,7 @@ public sealed partial class ProtoBufSerializer : ProtoBuf.Meta.TypeModel
     global::System.Collections.Generic.List<global::ALLATRO.Protocol.ChaInfo> infos = obj.infos;
     if (infos != null)
     {
-      global::System.Collections.Generic.List<global::ALLATRO.Protocol.ChaInfo> chaInfoList = infos;
-      foreach (global::ALLATRO.Protocol.ChaInfo chaInfo in chaInfoList)
+      foreach (global::ALLATRO.Protocol.ChaInfo chaInfo in infos)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(chaInfo, writer);
