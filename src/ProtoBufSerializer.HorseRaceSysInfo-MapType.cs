@@ -9,37 +9,37 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// already had.
     /// </summary>
     private static ALLATRO.Protocol.HorseRaceSysInfo Read(ALLATRO.Protocol.HorseRaceSysInfo result, global::ProtoBuf.ProtoReader source) {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop. A message with
         // no fields skips the loop and reaches the null check after it.
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     {
                         // The instance is created on the first field, so a result passed in by the
                         // caller is filled in place instead. NoteObject registers the new object
                         // with the reader before any of its fields are read.
                         if (result == null) {
-                            global::ALLATRO.Protocol.HorseRaceSysInfo val = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
-                            result = val;
+                            global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                            global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                            result = horseRaceSysInfo;
                         }
                         // Values are appended to this list and never replace it. Entries already
                         // present stay, and a field-1 run that appears twice adds up.
-                        List<int> val2 = result.beilv;
-                        if (val2 == null) {
-                            val2 = new List<int>();
+                        List<int> beilv = result.beilv;
+                        if (beilv == null) {
+                            beilv = new List<int>();
                         }
-                        int num2;
+                        int fieldNumber;
                         // Field 1 is a repeated int32 and is accepted in both encodings. Wire type
                         // 2 is the packed form: one length-prefixed block of varints, read until
                         // the block is used up.
                         if (source.WireType == global::ProtoBuf.WireType.String) {
-                            global::ProtoBuf.SubItemToken val3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-                                val2.Add(source.ReadInt32());
+                                beilv.Add(source.ReadInt32());
                             }
-                            global::ProtoBuf.ProtoReader.EndSubItem(val3, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         else {
                             // Unpacked form, where every value has its own field-1 header.
@@ -47,11 +47,11 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                             // so a run is read in one pass and any other field is left for the
                             // outer loop. Example: 4, 5, 6 sent as one packed block or as three
                             // field-1 entries both append 4, 5, 6 in that order.
-                            num2 = source.FieldNumber;
+                            fieldNumber = source.FieldNumber;
                             do {
-                                val2.Add(source.ReadInt32());
+                                beilv.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(num2));
+                            while (source.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     }
@@ -59,69 +59,69 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 // later value overwrites the earlier one.
                 case 2: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.HorseRaceSysInfo val4 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                        result = val4;
+                        global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                        result = horseRaceSysInfo;
                     }
-                    long num4 = source.ReadInt64();
-                    result.pt = num4;
+                    long pt = source.ReadInt64();
+                    result.pt = pt;
                     break;
                 }
                 case 3: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.HorseRaceSysInfo val5 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-                        result = val5;
+                        global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                        result = horseRaceSysInfo;
                     }
-                    long num5 = source.ReadInt64();
-                    result.cs = num5;
+                    long cs = source.ReadInt64();
+                    result.cs = cs;
                     break;
                 }
                 case 4: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.HorseRaceSysInfo val6 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(val6, source);
-                        result = val6;
+                        global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                        result = horseRaceSysInfo;
                     }
-                    long num6 = source.ReadInt64();
-                    result.lw = num6;
+                    long lw = source.ReadInt64();
+                    result.lw = lw;
                     break;
                 }
                 case 5: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.HorseRaceSysInfo val7 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(val7, source);
-                        result = val7;
+                        global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                        result = horseRaceSysInfo;
                     }
-                    long num7 = source.ReadInt64();
-                    result.els = num7;
+                    long els = source.ReadInt64();
+                    result.els = els;
                     break;
                 }
                 case 6: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.HorseRaceSysInfo val8 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(val8, source);
-                        result = val8;
+                        global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                        result = horseRaceSysInfo;
                     }
-                    long num8 = source.ReadInt64();
-                    result.historyC = num8;
+                    long historyC = source.ReadInt64();
+                    result.historyC = historyC;
                     break;
                 }
                 case 7: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.HorseRaceSysInfo val9 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(val9, source);
-                        result = val9;
+                        global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                        result = horseRaceSysInfo;
                     }
-                    long num9 = source.ReadInt64();
-                    result.historyY = num9;
+                    long historyY = source.ReadInt64();
+                    result.historyY = historyY;
                     break;
                 }
                 case 8: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.HorseRaceSysInfo val10 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(val10, source);
-                        result = val10;
+                        global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                        result = horseRaceSysInfo;
                     }
                     long id = source.ReadInt64();
                     result.id = id;
@@ -131,9 +131,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 // the Write for this type can emit them again through AppendExtensionData.
                 default: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.HorseRaceSysInfo val11 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject(val11, source);
-                        result = val11;
+                        global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+                        global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+                        result = horseRaceSysInfo;
                     }
                     source.AppendExtensionData(result);
                     break;
@@ -143,9 +143,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         // The method never returns null. A message with zero fields still yields a new, registered
         // instance with default members.
         if (result == null) {
-            global::ALLATRO.Protocol.HorseRaceSysInfo val12 = new global::ALLATRO.Protocol.HorseRaceSysInfo();
-            global::ProtoBuf.ProtoReader.NoteObject(val12, source);
-            result = val12;
+            global::ALLATRO.Protocol.HorseRaceSysInfo horseRaceSysInfo = new global::ALLATRO.Protocol.HorseRaceSysInfo();
+            global::ProtoBuf.ProtoReader.NoteObject(horseRaceSysInfo, source);
+            result = horseRaceSysInfo;
         }
         return result;
     }
@@ -165,22 +165,22 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         // index, count and groupId are left out when they are 0. A reader that merges into an
         // existing object therefore keeps that object's old value for them and does not reset them
         // to 0.
-        long num = obj.index;
-        if (num != 0L) {
+        long index = obj.index;
+        if (index != 0L) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(index, dest);
         }
 
-        int num2 = obj.count;
-        if (num2 != 0) {
+        int count = obj.count;
+        if (count != 0) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         }
 
-        long num3 = obj.groupId;
-        if (num3 != 0L) {
+        long groupId = obj.groupId;
+        if (groupId != 0L) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(groupId, dest);
         }
 
         // Re-emits the unknown fields captured on read. They come after the known fields.
@@ -192,55 +192,55 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// keep their current value. Unknown fields go to extension data.
     /// </summary>
     private static global::ALLATRO.Protocol.IDMessage Read(global::ALLATRO.Protocol.IDMessage result, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     {
                         if (result == null) {
-                            global::ALLATRO.Protocol.IDMessage val = new global::ALLATRO.Protocol.IDMessage();
-                            global::ProtoBuf.ProtoReader.NoteObject(val, source);
-                            result = val;
+                            global::ALLATRO.Protocol.IDMessage iDMessage = new global::ALLATRO.Protocol.IDMessage();
+                            global::ProtoBuf.ProtoReader.NoteObject(iDMessage, source);
+                            result = iDMessage;
                         }
-                        long num4 = source.ReadInt64();
-                        result.id = num4;
+                        long id = source.ReadInt64();
+                        result.id = id;
                         break;
                     }
                 case 2: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.IDMessage val2 = new global::ALLATRO.Protocol.IDMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        result = val2;
+                        global::ALLATRO.Protocol.IDMessage iDMessage = new global::ALLATRO.Protocol.IDMessage();
+                        global::ProtoBuf.ProtoReader.NoteObject(iDMessage, source);
+                        result = iDMessage;
                     }
-                    long num5 = source.ReadInt64();
-                    result.index = num5;
+                    long index = source.ReadInt64();
+                    result.index = index;
                     break;
                 }
                 case 3: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.IDMessage val3 = new global::ALLATRO.Protocol.IDMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                        result = val3;
+                        global::ALLATRO.Protocol.IDMessage iDMessage = new global::ALLATRO.Protocol.IDMessage();
+                        global::ProtoBuf.ProtoReader.NoteObject(iDMessage, source);
+                        result = iDMessage;
                     }
-                    int num3 = source.ReadInt32();
-                    result.count = num3;
+                    int count = source.ReadInt32();
+                    result.count = count;
                     break;
                 }
                 case 4: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.IDMessage val4 = new global::ALLATRO.Protocol.IDMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                        result = val4;
+                        global::ALLATRO.Protocol.IDMessage iDMessage = new global::ALLATRO.Protocol.IDMessage();
+                        global::ProtoBuf.ProtoReader.NoteObject(iDMessage, source);
+                        result = iDMessage;
                     }
-                    long num6 = source.ReadInt64();
-                    result.groupId = num6;
+                    long groupId = source.ReadInt64();
+                    result.groupId = groupId;
                     break;
                 }
                 default: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.IDMessage val5 = new global::ALLATRO.Protocol.IDMessage();
-                        global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-                        result = val5;
+                        global::ALLATRO.Protocol.IDMessage iDMessage = new global::ALLATRO.Protocol.IDMessage();
+                        global::ProtoBuf.ProtoReader.NoteObject(iDMessage, source);
+                        result = iDMessage;
                     }
                     source.AppendExtensionData(result);
                     break;
@@ -249,9 +249,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // An empty message still returns a fresh instance and never null.
         if (result == null) {
-            global::ALLATRO.Protocol.IDMessage val6 = new global::ALLATRO.Protocol.IDMessage();
-            global::ProtoBuf.ProtoReader.NoteObject(val6, source);
-            result = val6;
+            global::ALLATRO.Protocol.IDMessage iDMessage = new global::ALLATRO.Protocol.IDMessage();
+            global::ProtoBuf.ProtoReader.NoteObject(iDMessage, source);
+            result = iDMessage;
         }
         return result;
     }
@@ -275,14 +275,14 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// to extension data.
     /// </summary>
     private static global::ALLATRO.Protocol.KickedOff Read(global::ALLATRO.Protocol.KickedOff result, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.KickedOff val = new global::ALLATRO.Protocol.KickedOff();
-                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
-                        result = val;
+                        global::ALLATRO.Protocol.KickedOff kickedOff = new global::ALLATRO.Protocol.KickedOff();
+                        global::ProtoBuf.ProtoReader.NoteObject(kickedOff, source);
+                        result = kickedOff;
                     }
                     string s = source.ReadString();
                     // The null check means a null from ReadString never overwrites message.
@@ -293,9 +293,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 default: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.KickedOff val2 = new global::ALLATRO.Protocol.KickedOff();
-                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        result = val2;
+                        global::ALLATRO.Protocol.KickedOff kickedOff = new global::ALLATRO.Protocol.KickedOff();
+                        global::ProtoBuf.ProtoReader.NoteObject(kickedOff, source);
+                        result = kickedOff;
                     }
                     source.AppendExtensionData(result);
                     break;
@@ -303,9 +303,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (result == null) {
-            global::ALLATRO.Protocol.KickedOff val3 = new global::ALLATRO.Protocol.KickedOff();
-            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-            result = val3;
+            global::ALLATRO.Protocol.KickedOff kickedOff = new global::ALLATRO.Protocol.KickedOff();
+            global::ProtoBuf.ProtoReader.NoteObject(kickedOff, source);
+            result = kickedOff;
         }
         return result;
     }
@@ -335,9 +335,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(freeNum, dest);
         // preTu is the only int64 field in this message. The reader must match it with ReadInt64
         // on field 6.
-        long num = obj.preTu;
+        long preTu = obj.preTu;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(preTu, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -346,74 +346,74 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// repeated field wins.
     /// </summary>
     private static global::ALLATRO.Protocol.LineAndLight Read(global::ALLATRO.Protocol.LineAndLight result, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LineAndLight val = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
-                        result = val;
+                        global::ALLATRO.Protocol.LineAndLight lineAndLight = new global::ALLATRO.Protocol.LineAndLight();
+                        global::ProtoBuf.ProtoReader.NoteObject(lineAndLight, source);
+                        result = lineAndLight;
                     }
-                    int num3 = source.ReadInt32();
-                    result.lineID = num3;
+                    int lineID = source.ReadInt32();
+                    result.lineID = lineID;
                     break;
                 }
                 case 2: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LineAndLight val2 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        result = val2;
+                        global::ALLATRO.Protocol.LineAndLight lineAndLight = new global::ALLATRO.Protocol.LineAndLight();
+                        global::ProtoBuf.ProtoReader.NoteObject(lineAndLight, source);
+                        result = lineAndLight;
                     }
-                    int num4 = source.ReadInt32();
-                    result.light = num4;
+                    int light = source.ReadInt32();
+                    result.light = light;
                     break;
                 }
                 case 3: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LineAndLight val3 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                        result = val3;
+                        global::ALLATRO.Protocol.LineAndLight lineAndLight = new global::ALLATRO.Protocol.LineAndLight();
+                        global::ProtoBuf.ProtoReader.NoteObject(lineAndLight, source);
+                        result = lineAndLight;
                     }
-                    int num5 = source.ReadInt32();
-                    result.allLight = num5;
+                    int allLight = source.ReadInt32();
+                    result.allLight = allLight;
                     break;
                 }
                 case 4: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LineAndLight val4 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                        result = val4;
+                        global::ALLATRO.Protocol.LineAndLight lineAndLight = new global::ALLATRO.Protocol.LineAndLight();
+                        global::ProtoBuf.ProtoReader.NoteObject(lineAndLight, source);
+                        result = lineAndLight;
                     }
-                    int num6 = source.ReadInt32();
-                    result.meta = num6;
+                    int meta = source.ReadInt32();
+                    result.meta = meta;
                     break;
                 }
                 case 5: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LineAndLight val5 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-                        result = val5;
+                        global::ALLATRO.Protocol.LineAndLight lineAndLight = new global::ALLATRO.Protocol.LineAndLight();
+                        global::ProtoBuf.ProtoReader.NoteObject(lineAndLight, source);
+                        result = lineAndLight;
                     }
-                    int num7 = source.ReadInt32();
-                    result.freeNum = num7;
+                    int freeNum = source.ReadInt32();
+                    result.freeNum = freeNum;
                     break;
                 }
                 case 6: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LineAndLight val6 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject(val6, source);
-                        result = val6;
+                        global::ALLATRO.Protocol.LineAndLight lineAndLight = new global::ALLATRO.Protocol.LineAndLight();
+                        global::ProtoBuf.ProtoReader.NoteObject(lineAndLight, source);
+                        result = lineAndLight;
                     }
-                    long num8 = source.ReadInt64();
-                    result.preTu = num8;
+                    long preTu = source.ReadInt64();
+                    result.preTu = preTu;
                     break;
                 }
                 default: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LineAndLight val7 = new global::ALLATRO.Protocol.LineAndLight();
-                        global::ProtoBuf.ProtoReader.NoteObject(val7, source);
-                        result = val7;
+                        global::ALLATRO.Protocol.LineAndLight lineAndLight = new global::ALLATRO.Protocol.LineAndLight();
+                        global::ProtoBuf.ProtoReader.NoteObject(lineAndLight, source);
+                        result = lineAndLight;
                     }
                     source.AppendExtensionData(result);
                     break;
@@ -421,9 +421,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (result == null) {
-            global::ALLATRO.Protocol.LineAndLight val8 = new global::ALLATRO.Protocol.LineAndLight();
-            global::ProtoBuf.ProtoReader.NoteObject(val8, source);
-            result = val8;
+            global::ALLATRO.Protocol.LineAndLight lineAndLight = new global::ALLATRO.Protocol.LineAndLight();
+            global::ProtoBuf.ProtoReader.NoteObject(lineAndLight, source);
+            result = lineAndLight;
         }
         return result;
     }
@@ -448,14 +448,14 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Reads a Login. Field 1 is a varint boolean. Unknown fields are kept as extension data.
     /// </summary>
     private static global::ALLATRO.Protocol.Login Read(global::ALLATRO.Protocol.Login result, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.Login val = new global::ALLATRO.Protocol.Login();
-                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
-                        result = val;
+                        global::ALLATRO.Protocol.Login login = new global::ALLATRO.Protocol.Login();
+                        global::ProtoBuf.ProtoReader.NoteObject(login, source);
+                        result = login;
                     }
                     bool isExits = source.ReadBoolean();
                     result.isExits = isExits;
@@ -463,9 +463,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 default: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.Login val2 = new global::ALLATRO.Protocol.Login();
-                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        result = val2;
+                        global::ALLATRO.Protocol.Login login = new global::ALLATRO.Protocol.Login();
+                        global::ProtoBuf.ProtoReader.NoteObject(login, source);
+                        result = login;
                     }
                     source.AppendExtensionData(result);
                     break;
@@ -473,9 +473,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (result == null) {
-            global::ALLATRO.Protocol.Login val3 = new global::ALLATRO.Protocol.Login();
-            global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-            result = val3;
+            global::ALLATRO.Protocol.Login login = new global::ALLATRO.Protocol.Login();
+            global::ProtoBuf.ProtoReader.NoteObject(login, source);
+            result = login;
         }
         return result;
     }
@@ -530,14 +530,14 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
     /// Members whose field is absent keep their existing value.
     /// </summary>
     private static global::ALLATRO.Protocol.LoginDataMsg Read(global::ALLATRO.Protocol.LoginDataMsg result, global::ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LoginDataMsg val = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
-                        result = val;
+                        global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+                        result = loginDataMsg;
                     }
 
                     string s = source.ReadString();
@@ -548,9 +548,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LoginDataMsg val2 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        result = val2;
+                        global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+                        result = loginDataMsg;
                     }
                     string s2 = source.ReadString();
                     if (s2 != null) {
@@ -560,19 +560,19 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 case 3: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LoginDataMsg val3 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                        result = val3;
+                        global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+                        result = loginDataMsg;
                     }
-                    int num3 = source.ReadInt32();
-                    result.serverId = num3;
+                    int serverId = source.ReadInt32();
+                    result.serverId = serverId;
                     break;
                 }
                 case 4: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LoginDataMsg val4 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                        result = val4;
+                        global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+                        result = loginDataMsg;
                     }
                     string s3 = source.ReadString();
                     if (s3 != null) {
@@ -582,9 +582,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 case 5: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LoginDataMsg val5 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-                        result = val5;
+                        global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+                        result = loginDataMsg;
                     }
                     // Field 5 is read as a varint boolean, matching the unconditional WriteBoolean
                     // in the writer.
@@ -594,19 +594,19 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 case 6: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LoginDataMsg val6 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(val6, source);
-                        result = val6;
+                        global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+                        result = loginDataMsg;
                     }
-                    int num4 = source.ReadInt32();
-                    result.type = num4;
+                    int type = source.ReadInt32();
+                    result.type = type;
                     break;
                 }
                 case 7: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LoginDataMsg val7 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(val7, source);
-                        result = val7;
+                        global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+                        result = loginDataMsg;
                     }
                     string s4 = source.ReadString();
                     if (s4 != null) {
@@ -616,9 +616,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 default: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.LoginDataMsg val8 = new global::ALLATRO.Protocol.LoginDataMsg();
-                        global::ProtoBuf.ProtoReader.NoteObject(val8, source);
-                        result = val8;
+                        global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+                        global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+                        result = loginDataMsg;
                     }
                     source.AppendExtensionData(result);
                     break;
@@ -626,9 +626,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (result == null) {
-            global::ALLATRO.Protocol.LoginDataMsg val9 = new global::ALLATRO.Protocol.LoginDataMsg();
-            global::ProtoBuf.ProtoReader.NoteObject(val9, source);
-            result = val9;
+            global::ALLATRO.Protocol.LoginDataMsg loginDataMsg = new global::ALLATRO.Protocol.LoginDataMsg();
+            global::ProtoBuf.ProtoReader.NoteObject(loginDataMsg, source);
+            result = loginDataMsg;
         }
         return result;
     }
@@ -738,14 +738,14 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
         // mapId is copied to result only inside the field-2 case. A message without field 2 leaves
         // result.mapId as it was.
         global::ALLATRO.Protocol.MapType mapId = default(global::ALLATRO.Protocol.MapType);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.MapOption val = new global::ALLATRO.Protocol.MapOption();
-                        global::ProtoBuf.ProtoReader.NoteObject(val, source);
-                        result = val;
+                        global::ALLATRO.Protocol.MapOption mapOption = new global::ALLATRO.Protocol.MapOption();
+                        global::ProtoBuf.ProtoReader.NoteObject(mapOption, source);
+                        result = mapOption;
                     }
                     long chaId = source.ReadInt64();
                     result.chaId = chaId;
@@ -753,9 +753,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 case 2: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.MapOption val2 = new global::ALLATRO.Protocol.MapOption();
-                        global::ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        result = val2;
+                        global::ALLATRO.Protocol.MapOption mapOption = new global::ALLATRO.Protocol.MapOption();
+                        global::ProtoBuf.ProtoReader.NoteObject(mapOption, source);
+                        result = mapOption;
                     }
                     // This is the inverse of the table in Write: wire 100 becomes GroupCenterLobby
                     // and wire 1 becomes City. Any number outside the table, for example 12 or 99,
@@ -832,9 +832,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 case 3: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.MapOption val3 = new global::ALLATRO.Protocol.MapOption();
-                        global::ProtoBuf.ProtoReader.NoteObject(val3, source);
-                        result = val3;
+                        global::ALLATRO.Protocol.MapOption mapOption = new global::ALLATRO.Protocol.MapOption();
+                        global::ProtoBuf.ProtoReader.NoteObject(mapOption, source);
+                        result = mapOption;
                     }
                     long groupId = source.ReadInt64();
                     result.groupId = groupId;
@@ -842,9 +842,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 default: {
                     if (result == null) {
-                        global::ALLATRO.Protocol.MapOption val4 = new global::ALLATRO.Protocol.MapOption();
-                        global::ProtoBuf.ProtoReader.NoteObject(val4, source);
-                        result = val4;
+                        global::ALLATRO.Protocol.MapOption mapOption = new global::ALLATRO.Protocol.MapOption();
+                        global::ProtoBuf.ProtoReader.NoteObject(mapOption, source);
+                        result = mapOption;
                     }
                     source.AppendExtensionData(result);
                     break;
@@ -852,9 +852,9 @@ public sealed partial class ProtoBufSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         if (result == null) {
-            global::ALLATRO.Protocol.MapOption val5 = new global::ALLATRO.Protocol.MapOption();
-            global::ProtoBuf.ProtoReader.NoteObject(val5, source);
-            result = val5;
+            global::ALLATRO.Protocol.MapOption mapOption = new global::ALLATRO.Protocol.MapOption();
+            global::ProtoBuf.ProtoReader.NoteObject(mapOption, source);
+            result = mapOption;
         }
         return result;
     }
