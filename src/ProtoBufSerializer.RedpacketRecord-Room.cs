@@ -14,40 +14,40 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		}
 		// id, packetId, robberId and amount are always written, even when zero, so a reader always
 		// receives them.
-		long val1 = obj.id;
+		long id = obj.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val1, writer);
-		long val2 = obj.packetId;
+		ProtoWriter.WriteInt64(id, writer);
+		long packetId = obj.packetId;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val2, writer);
-		long val3 = obj.robberId;
+		ProtoWriter.WriteInt64(packetId, writer);
+		long robberId = obj.robberId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val3, writer);
-		int val4 = obj.amount;
+		ProtoWriter.WriteInt64(robberId, writer);
+		int amount = obj.amount;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(val4, writer);
-		long val5 = obj.robberTime;
+		ProtoWriter.WriteInt32(amount, writer);
+		long robberTime = obj.robberTime;
 		// Zero is omitted, so on reading the field is absent and the target keeps whatever value
 		// it already had.
-		if (val5 != 0L) {
+		if (robberTime != 0L) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val5, writer);
+			ProtoWriter.WriteInt64(robberTime, writer);
 		}
-		global::ALLATRO.Protocol.Character val6 = obj.robber;
-		if (val6 != null) {
+		global::ALLATRO.Protocol.Character robber = obj.robber;
+		if (robber != null) {
 			// The robber is written as a length-prefixed sub-message; StartSubItem and EndSubItem
 			// must pair so the length is filled in.
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			global::ProtoBuf.SubItemToken val7 = ProtoWriter.StartSubItem(val6, writer);
-			ProtoBufSerializer.Write(val6, writer);
-			ProtoWriter.EndSubItem(val7, writer);
+			global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(robber, writer);
+			ProtoBufSerializer.Write(robber, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		double val11 = obj.distance;
+		double distance = obj.distance;
 		// Zero is not written, and because -0.0 == 0.0 in C#, negative zero is dropped too, while
 		// NaN compares unequal to 0 and is written.
-		if (val11 != 0.0) {
+		if (distance != 0.0) {
 			ProtoWriter.WriteFieldHeader(7, WireType.Fixed64, writer);
-			ProtoWriter.WriteDouble(val11, writer);
+			ProtoWriter.WriteDouble(distance, writer);
 		}
 		// Unknown fields captured on read are written back after the known ones, so a message
 		// passes through without losing them.
@@ -67,36 +67,36 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.RedpacketRecord(), reader);
 					}
-					long val1 = reader.ReadInt64();
-					obj.id = val1;
+					long id = reader.ReadInt64();
+					obj.id = id;
 					continue;
 				case 2:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.RedpacketRecord(), reader);
 					}
-					long val2 = reader.ReadInt64();
-					obj.packetId = val2;
+					long packetId = reader.ReadInt64();
+					obj.packetId = packetId;
 					continue;
 				case 3:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.RedpacketRecord(), reader);
 					}
-					long val3 = reader.ReadInt64();
-					obj.robberId = val3;
+					long robberId = reader.ReadInt64();
+					obj.robberId = robberId;
 					continue;
 				case 4:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.RedpacketRecord(), reader);
 					}
-					int val4 = reader.ReadInt32();
-					obj.amount = val4;
+					int amount = reader.ReadInt32();
+					obj.amount = amount;
 					continue;
 				case 5:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.RedpacketRecord(), reader);
 					}
-					long val5 = reader.ReadInt64();
-					obj.robberTime = val5;
+					long robberTime = reader.ReadInt64();
+					obj.robberTime = robberTime;
 					continue;
 				case 6:
 					if (obj == null) {
@@ -104,22 +104,22 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					}
 					// The existing robber is passed in, so an incoming sub-message merges into it;
 					// a second field 6 updates the same instance rather than replacing it.
-					global::ALLATRO.Protocol.Character val6 = obj.robber;
-					global::ProtoBuf.SubItemToken val7 = ProtoReader.StartSubItem(reader);
-					global::ALLATRO.Protocol.Character val8 = ProtoBufSerializer.Read(val6, reader);
-					ProtoReader.EndSubItem(val7, reader);
+					global::ALLATRO.Protocol.Character robber = obj.robber;
+					global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+					global::ALLATRO.Protocol.Character character = ProtoBufSerializer.Read(robber, reader);
+					ProtoReader.EndSubItem(token, reader);
 					// Assigned only when the read produced an object, so an existing robber is
 					// never cleared here.
-					if (val8 != null) {
-						obj.robber = val8;
+					if (character != null) {
+						obj.robber = character;
 					}
 					continue;
 				case 7:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.RedpacketRecord(), reader);
 					}
-					double val9 = reader.ReadDouble();
-					obj.distance = val9;
+					double distance = reader.ReadDouble();
+					obj.distance = distance;
 					continue;
 				default:
 					if (obj == null) {
@@ -142,17 +142,17 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		if (!ReferenceEquals(obj.GetType(), typeof(global::ALLATRO.Protocol.RedpacketRecords))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.RedpacketRecords), obj.GetType());
 		}
-		long val1 = obj.redpacketId;
+		long redpacketId = obj.redpacketId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val1, writer);
-		global::System.Collections.Generic.List<global::ALLATRO.Protocol.RedpacketRecord> val5 = obj.records;
-		if (val5 != null) {
-			foreach (var val2 in val5) {
+		ProtoWriter.WriteInt64(redpacketId, writer);
+		global::System.Collections.Generic.List<global::ALLATRO.Protocol.RedpacketRecord> records = obj.records;
+		if (records != null) {
+			foreach (var record in records) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				global::ProtoBuf.SubItemToken val6 = ProtoWriter.StartSubItem(val2, writer);
+				global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(record, writer);
 				// Each element must be non-null; the element writer calls GetType() on it first.
-				ProtoBufSerializer.Write(val2, writer);
-				ProtoWriter.EndSubItem(val6, writer);
+				ProtoBufSerializer.Write(record, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -167,16 +167,16 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.RedpacketRecords(), reader);
 					}
-					long val1 = reader.ReadInt64();
-					obj.redpacketId = val1;
+					long redpacketId = reader.ReadInt64();
+					obj.redpacketId = redpacketId;
 					continue;
 				case 2:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.RedpacketRecords(), reader);
 					}
-					global::System.Collections.Generic.List<global::ALLATRO.Protocol.RedpacketRecord> val2 = obj.records;
-					if (val2 == null) {
-						val2 = new global::System.Collections.Generic.List<global::ALLATRO.Protocol.RedpacketRecord>();
+					global::System.Collections.Generic.List<global::ALLATRO.Protocol.RedpacketRecord> records = obj.records;
+					if (records == null) {
+						records = new global::System.Collections.Generic.List<global::ALLATRO.Protocol.RedpacketRecord>();
 					}
 
 					// The current field number is kept so TryReadFieldHeader consumes the next
@@ -184,13 +184,13 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					// pass, and a different field ends the loop.
 					fieldNumber = reader.FieldNumber;
 					do {
-						global::ALLATRO.Protocol.RedpacketRecord val3 = default(global::ALLATRO.Protocol.RedpacketRecord);
-						global::ProtoBuf.SubItemToken val4 = ProtoReader.StartSubItem(reader);
+						global::ALLATRO.Protocol.RedpacketRecord record = default(global::ALLATRO.Protocol.RedpacketRecord);
+						global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Each element is read into a fresh instance (null target), so list
 						// entries never merge with one another.
-						val3 = ProtoBufSerializer.Read((global::ALLATRO.Protocol.RedpacketRecord)null, reader);
-						ProtoReader.EndSubItem(val4, reader);
-						val2.Add(val3);
+						record = ProtoBufSerializer.Read((global::ALLATRO.Protocol.RedpacketRecord)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						records.Add(record);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 
@@ -213,26 +213,26 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		if (!ReferenceEquals(obj.GetType(), typeof(global::ALLATRO.Protocol.register_server))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.register_server), obj.GetType());
 		}
-		int val1 = obj.gid;
+		int gid = obj.gid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(val1, writer);
-		int val2 = obj.rtype;
+		ProtoWriter.WriteInt32(gid, writer);
+		int rtype = obj.rtype;
 		// rtype and ridx are omitted at zero, while gid above is always written.
-		if (val2 != 0) {
+		if (rtype != 0) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val2, writer);
+			ProtoWriter.WriteInt32(rtype, writer);
 		}
-		int val3 = obj.ridx;
-		if (val3 != 0) {
+		int ridx = obj.ridx;
+		if (ridx != 0) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(val3, writer);
+			ProtoWriter.WriteInt32(ridx, writer);
 		}
-		string val4 = obj.md5;
+		string md5 = obj.md5;
 		// md5 is skipped when null or empty, so "" and null look the same on the wire; key below
 		// is written even when empty.
-		if (!object.ReferenceEquals(val4, null) && global::System.String.Equals(val4, string.Empty) == false) {
+		if (!object.ReferenceEquals(md5, null) && global::System.String.Equals(md5, string.Empty) == false) {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoWriter.WriteString(val4, writer);
+			ProtoWriter.WriteString(md5, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -246,32 +246,32 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.register_server(), reader);
 					}
-					int val1 = reader.ReadInt32();
-					obj.gid = val1;
+					int gid = reader.ReadInt32();
+					obj.gid = gid;
 					continue;
 				case 2:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.register_server(), reader);
 					}
-					int val2 = reader.ReadInt32();
-					obj.rtype = val2;
+					int rtype = reader.ReadInt32();
+					obj.rtype = rtype;
 					continue;
 				case 3:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.register_server(), reader);
 					}
-					int val3 = reader.ReadInt32();
-					obj.ridx = val3;
+					int ridx = reader.ReadInt32();
+					obj.ridx = ridx;
 					continue;
 				case 4:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.register_server(), reader);
 					}
-					string val5 = reader.ReadString();
+					string md5 = reader.ReadString();
 					// Assigned only for a non-null result, so an existing md5 is not overwritten
 					// with null.
-					if (val5 != null) {
-						obj.md5 = val5;
+					if (md5 != null) {
+						obj.md5 = md5;
 					}
 					continue;
 				default:
@@ -292,11 +292,11 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		if (!ReferenceEquals(obj.GetType(), typeof(global::ALLATRO.Protocol.ReqCreateRoom))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.ReqCreateRoom), obj.GetType());
 		}
-		global::ALLATRO.Protocol.MapType val1 = obj.type;
+		global::ALLATRO.Protocol.MapType type = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// The accepted MapType values are listed here, in the Read switch for ReqCreateRoom and in
 		// the Room writer; a new enum member needs a case in all three or it throws.
-		switch (((int)val1)) {
+		switch (((int)type)) {
 			case 0:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
@@ -337,23 +337,23 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 				ProtoWriter.WriteInt32(100, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, val1);
+				ProtoWriter.ThrowEnumException(writer, type);
 				break;
 		}
-		global::System.Collections.Generic.List<global::ALLATRO.Protocol.Term> val5 = obj.terms;
-		if (val5 != null) {
-			foreach (var val2 in val5) {
+		global::System.Collections.Generic.List<global::ALLATRO.Protocol.Term> terms = obj.terms;
+		if (terms != null) {
+			foreach (var term in terms) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				global::ProtoBuf.SubItemToken val6 = ProtoWriter.StartSubItem(val2, writer);
-				ProtoBufSerializer.Write(val2, writer);
-				ProtoWriter.EndSubItem(val6, writer);
+				global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(term, writer);
+				ProtoBufSerializer.Write(term, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		string val11 = obj.key;
+		string key = obj.key;
 		// An empty key is still written (as a zero-length string); only null is omitted.
-		if (val11 != null) {
+		if (key != null) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(val11, writer);
+			ProtoWriter.WriteString(key, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -362,7 +362,7 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		int fieldNumber;
 
 		// Declared outside the loop, so if field 1 appears more than once the last value wins.
-		global::ALLATRO.Protocol.MapType val1 = default (global::ALLATRO.Protocol.MapType);
+		global::ALLATRO.Protocol.MapType type = default (global::ALLATRO.Protocol.MapType);
 
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			switch (fieldNumber) {
@@ -376,43 +376,43 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					fieldNumber = reader.ReadInt32();
 					switch (fieldNumber) {
 						case 0:
-							val1 = global::ALLATRO.Protocol.MapType.INVALID;
+							type = global::ALLATRO.Protocol.MapType.INVALID;
 							break;
 						case 1:
-							val1 = global::ALLATRO.Protocol.MapType.City;
+							type = global::ALLATRO.Protocol.MapType.City;
 							break;
 						case 2:
-							val1 = global::ALLATRO.Protocol.MapType.Field;
+							type = global::ALLATRO.Protocol.MapType.Field;
 							break;
 						case 3:
-							val1 = global::ALLATRO.Protocol.MapType.PVECenter;
+							type = global::ALLATRO.Protocol.MapType.PVECenter;
 							break;
 						case 4:
-							val1 = global::ALLATRO.Protocol.MapType.PVPCenter;
+							type = global::ALLATRO.Protocol.MapType.PVPCenter;
 							break;
 						case 5:
-							val1 = global::ALLATRO.Protocol.MapType.ArenaCenter;
+							type = global::ALLATRO.Protocol.MapType.ArenaCenter;
 							break;
 						case 6:
-							val1 = global::ALLATRO.Protocol.MapType.GroupCenter;
+							type = global::ALLATRO.Protocol.MapType.GroupCenter;
 							break;
 						case 7:
-							val1 = global::ALLATRO.Protocol.MapType.PVE;
+							type = global::ALLATRO.Protocol.MapType.PVE;
 							break;
 						case 8:
-							val1 = global::ALLATRO.Protocol.MapType.PVP;
+							type = global::ALLATRO.Protocol.MapType.PVP;
 							break;
 						case 9:
-							val1 = global::ALLATRO.Protocol.MapType.Arena;
+							type = global::ALLATRO.Protocol.MapType.Arena;
 							break;
 						case 10:
-							val1 = global::ALLATRO.Protocol.MapType.Group;
+							type = global::ALLATRO.Protocol.MapType.Group;
 							break;
 						case 11:
-							val1 = global::ALLATRO.Protocol.MapType.GroupLobby;
+							type = global::ALLATRO.Protocol.MapType.GroupLobby;
 							break;
 						case 100:
-							val1 = global::ALLATRO.Protocol.MapType.GroupCenterLobby;
+							type = global::ALLATRO.Protocol.MapType.GroupCenterLobby;
 							break;
 						default:
 							// A MapType number outside 0 to 11 and 100 throws instead of being
@@ -421,24 +421,24 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 							reader.ThrowEnumException(typeof(global::ALLATRO.Protocol.MapType), fieldNumber);
 							break;
 					}
-					obj.type = val1;
+					obj.type = type;
 					continue;
 				case 2:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.ReqCreateRoom(), reader);
 					}
-					global::System.Collections.Generic.List<global::ALLATRO.Protocol.Term> val2 = obj.terms;
-					if (val2 == null) {
-						val2 = new global::System.Collections.Generic.List<global::ALLATRO.Protocol.Term>();
+					global::System.Collections.Generic.List<global::ALLATRO.Protocol.Term> terms = obj.terms;
+					if (terms == null) {
+						terms = new global::System.Collections.Generic.List<global::ALLATRO.Protocol.Term>();
 					}
 
 					fieldNumber = reader.FieldNumber;
 					do {
-						global::ALLATRO.Protocol.Term val3 = default(global::ALLATRO.Protocol.Term);
-						global::ProtoBuf.SubItemToken val4 = ProtoReader.StartSubItem(reader);
-						val3 = ProtoBufSerializer.Read((global::ALLATRO.Protocol.Term)null, reader);
-						ProtoReader.EndSubItem(val4, reader);
-						val2.Add(val3);
+						global::ALLATRO.Protocol.Term term = default(global::ALLATRO.Protocol.Term);
+						global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+						term = ProtoBufSerializer.Read((global::ALLATRO.Protocol.Term)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						terms.Add(term);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 
@@ -447,9 +447,9 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.ReqCreateRoom(), reader);
 					}
-					string val5 = reader.ReadString();
-					if (val5 != null) {
-						obj.key = val5;
+					string key = reader.ReadString();
+					if (key != null) {
+						obj.key = key;
 					}
 					continue;
 				default:
@@ -470,17 +470,17 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		if (!ReferenceEquals(obj.GetType(), typeof(global::ALLATRO.Protocol.ReqMsg))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.ReqMsg), obj.GetType());
 		}
-		int val1 = obj.fd;
+		int fd = obj.fd;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(val1, writer);
-		bool val2 = obj.isProxy;
+		ProtoWriter.WriteInt32(fd, writer);
+		bool isProxy = obj.isProxy;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		// isProxy is always written, false as 0, so its presence does not depend on its value.
-		ProtoWriter.WriteBoolean(val2, writer);
-		byte[] val3 = obj.msg;
-		if (val3 != null) {
+		ProtoWriter.WriteBoolean(isProxy, writer);
+		byte[] msg = obj.msg;
+		if (msg != null) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteBytes(val3, writer);
+			ProtoWriter.WriteBytes(msg, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -494,15 +494,15 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.ReqMsg(), reader);
 					}
-					int val1 = reader.ReadInt32();
-					obj.fd = val1;
+					int fd = reader.ReadInt32();
+					obj.fd = fd;
 					continue;
 				case 2:
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new global::ALLATRO.Protocol.ReqMsg(), reader);
 					}
-					bool val2 = reader.ReadBoolean();
-					obj.isProxy = val2;
+					bool isProxy = reader.ReadBoolean();
+					obj.isProxy = isProxy;
 					continue;
 				case 3:
 					if (obj == null) {
@@ -512,9 +512,9 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 					// concatenates rather than replaces: two occurrences of 2 bytes each leave a
 					// 4-byte msg, and reading into an object that already holds bytes extends
 					// them.
-					byte[] val3 = ProtoReader.AppendBytes(obj.msg, reader);
-					if (val3 != null) {
-						obj.msg = val3;
+					byte[] msg = ProtoReader.AppendBytes(obj.msg, reader);
+					if (msg != null) {
+						obj.msg = msg;
 					}
 					continue;
 				default:
@@ -535,38 +535,38 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 		if (!ReferenceEquals(obj.GetType(), typeof(global::ALLATRO.Protocol.Room))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::ALLATRO.Protocol.Room), obj.GetType());
 		}
-		long val1 = obj.id;
+		long id = obj.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val1, writer);
-		long val2 = obj.creator;
+		ProtoWriter.WriteInt64(id, writer);
+		long creator = obj.creator;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val2, writer);
-		string val3 = obj.key;
-		if (val3 != null) {
+		ProtoWriter.WriteInt64(creator, writer);
+		string key = obj.key;
+		if (key != null) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(val3, writer);
+			ProtoWriter.WriteString(key, writer);
 		}
-		global::System.Collections.Generic.List<global::ALLATRO.Protocol.Term> val7 = obj.terms;
-		if (val7 != null) {
-			foreach (var val4 in val7) {
+		global::System.Collections.Generic.List<global::ALLATRO.Protocol.Term> terms = obj.terms;
+		if (terms != null) {
+			foreach (var term in terms) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				global::ProtoBuf.SubItemToken val11 = ProtoWriter.StartSubItem(val4, writer);
-				ProtoBufSerializer.Write(val4, writer);
-				ProtoWriter.EndSubItem(val11, writer);
+				global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(term, writer);
+				ProtoBufSerializer.Write(term, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		global::System.Collections.Generic.List<global::ALLATRO.Protocol.RoomMember> val13 = obj.members;
-		if (val13 != null) {
-			foreach (var val5 in val13) {
+		global::System.Collections.Generic.List<global::ALLATRO.Protocol.RoomMember> members = obj.members;
+		if (members != null) {
+			foreach (var member in members) {
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-				global::ProtoBuf.SubItemToken val14 = ProtoWriter.StartSubItem(val5, writer);
-				ProtoBufSerializer.Write(val5, writer);
-				ProtoWriter.EndSubItem(val14, writer);
+				global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(member, writer);
+				ProtoBufSerializer.Write(member, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		global::ALLATRO.Protocol.MapType val15 = obj.type;
+		global::ALLATRO.Protocol.MapType type = obj.type;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		switch (((int)val15)) {
+		switch (((int)type)) {
 			case 0:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
@@ -607,18 +607,18 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 				ProtoWriter.WriteInt32(100, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, val15);
+				ProtoWriter.ThrowEnumException(writer, type);
 				break;
 		}
 		// keyExist is always written, even when false.
-		bool val24 = obj.keyExist;
+		bool keyExist = obj.keyExist;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteBoolean(val24, writer);
-		global::ALLATRO.Protocol.ROOMSTATE val25 = obj.state;
+		ProtoWriter.WriteBoolean(keyExist, writer);
+		global::ALLATRO.Protocol.ROOMSTATE state = obj.state;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		// Only states 1 to 6 are accepted; a state of 0 throws here, so state has to be given one
 		// of those values before a Room is written.
-		switch (((int)val25)) {
+		switch (((int)state)) {
 			case 1:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
@@ -638,20 +638,20 @@ public sealed partial class ProtoBufSerializer : TypeModel {
 				ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(writer, val25);
+				ProtoWriter.ThrowEnumException(writer, state);
 				break;
 		}
-		long val26 = obj.startTime;
+		long startTime = obj.startTime;
 		// startTime and endTime are omitted at zero, so a reader keeps its own value for either
 		// one when it is zero.
-		if (val26 != 0L) {
+		if (startTime != 0L) {
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val26, writer);
+			ProtoWriter.WriteInt64(startTime, writer);
 		}
-		long val27 = obj.endTime;
-		if (val27 != 0L) {
+		long endTime = obj.endTime;
+		if (endTime != 0L) {
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(val27, writer);
+			ProtoWriter.WriteInt64(endTime, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
